@@ -70,9 +70,7 @@ static utf16 copy_utf16(int64_t value)
 #define X5(R, name, T0, T1, T2, T3, T4) R name(T0 a0, T1 a1, T2 a2, T3 a3, T4 a4) { int64_t a[] = {W(a0), W(a1), W(a2), W(a3), W(a4)}; RET_##R(call(#name, a, 5)) }
 #define X6(R, name, T0, T1, T2, T3, T4, T5) R name(T0 a0, T1 a1, T2 a2, T3 a3, T4 a4, T5 a5) { int64_t a[] = {W(a0), W(a1), W(a2), W(a3), W(a4), W(a5)}; RET_##R(call(#name, a, 6)) }
 #define X7(R, name, T0, T1, T2, T3, T4, T5, T6) R name(T0 a0, T1 a1, T2 a2, T3 a3, T4 a4, T5 a5, T6 a6) { int64_t a[] = {W(a0), W(a1), W(a2), W(a3), W(a4), W(a5), W(a6)}; RET_##R(call(#name, a, 7)) }
-#define X8(R, name, T0, T1, T2, T3, T4, T5, T6, T7) R name(T0 a0, T1 a1, T2 a2, T3 a3, T4 a4, T5 a5, T6 a6, T7 a7) { int64_t a[] = {W(a0), W(a1), W(a2), W(a3), W(a4), W(a5), W(a6), W(a7)}; RET_##R(call(#name, a, 8)) }
 #define X9(R, name, T0, T1, T2, T3, T4, T5, T6, T7, T8) R name(T0 a0, T1 a1, T2 a2, T3 a3, T4 a4, T5 a5, T6 a6, T7 a7, T8 a8) { int64_t a[] = {W(a0), W(a1), W(a2), W(a3), W(a4), W(a5), W(a6), W(a7), W(a8)}; RET_##R(call(#name, a, 9)) }
-#define X10(R, name, T0, T1, T2, T3, T4, T5, T6, T7, T8, T9) R name(T0 a0, T1 a1, T2 a2, T3 a3, T4 a4, T5 a5, T6 a6, T7 a7, T8 a8, T9 a9) { int64_t a[] = {W(a0), W(a1), W(a2), W(a3), W(a4), W(a5), W(a6), W(a7), W(a8), W(a9)}; RET_##R(call(#name, a, 10)) }
 #define X11(R, name, T0, T1, T2, T3, T4, T5, T6, T7, T8, T9, T10) R name(T0 a0, T1 a1, T2 a2, T3 a3, T4 a4, T5 a5, T6 a6, T7 a7, T8 a8, T9 a9, T10 a10) { int64_t a[] = {W(a0), W(a1), W(a2), W(a3), W(a4), W(a5), W(a6), W(a7), W(a8), W(a9), W(a10)}; RET_##R(call(#name, a, 11)) }
 
 X2(void, AnchoredJoint2D_CUSTOM_INTERNAL_get_anchor, intptr_t, intptr_t)

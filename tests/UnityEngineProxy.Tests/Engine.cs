@@ -38,9 +38,5 @@ namespace UnityEngineProxy.Tests
         }
 
         public static long Bits(float value) => (uint)BitConverter.SingleToInt32Bits(value);
-
-        public static float Float(long bits) => BitConverter.Int32BitsToSingle((int)bits);
-
-        public static object Target(long handle) => GCHandle.FromIntPtr((IntPtr)handle).Target;
     }
 }

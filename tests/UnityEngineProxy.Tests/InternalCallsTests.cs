@@ -184,7 +184,7 @@ namespace UnityEngineProxy.Tests
             var received = new List<object>();
             var calls = Engine.Play((name, args) =>
             {
-                received.Add(Engine.Target(args[name == "AsyncOperation_Get_Custom_PropIsDone" ? 0 : 2]));
+                received.Add(GCHandle.FromIntPtr((IntPtr)args[name == "AsyncOperation_Get_Custom_PropIsDone" ? 0 : 2]).Target);
                 if (name == "Component_CUSTOM_SendMessage")
                     received.Add(Marshal.PtrToStringUni((IntPtr)args[1]));
                 return 1;
