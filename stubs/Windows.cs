@@ -1,4 +1,4 @@
-// Stand-in for the Windows Runtime namespaces that src/Source/UnityEngineProxy/InternalCalls.cs
+// Stand-in for the Windows Runtime namespaces that src/UnityEngineProxy/InternalCalls.BoolGettersAndMethods.cs
 // imports; none of their types is used, so they stay empty.
 namespace Windows.UI.Core
 {
