@@ -246,7 +246,7 @@ namespace UnityEngineProxy
     {
       fixed (char* paramValue_ptr = paramValue)
       {
-        InternalCalls.PInvokeCalls.WebCamTexture_Set_Custom_PropDeviceName((self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero), /* paramValue */ new System.IntPtr((void*) paramValue_ptr));
+        InternalCalls.PInvokeCalls.WebCamTexture_Set_Custom_PropDeviceName((self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero), /* paramValue */ new System.IntPtr(paramValue_ptr));
       }
     }
     public static void AnimatorOverrideController_Set_Custom_PropRuntimeAnimatorController(System.Object self, System.Object paramValue)
@@ -269,14 +269,14 @@ namespace UnityEngineProxy
     {
       fixed (char* name_ptr = name)
       {
-        InternalCalls.PInvokeCalls.Animation_CUSTOM_Internal_StopByName((self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero), /* name */ new System.IntPtr((void*) name_ptr));
+        InternalCalls.PInvokeCalls.Animation_CUSTOM_Internal_StopByName((self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero), /* name */ new System.IntPtr(name_ptr));
       }
     }
     public static unsafe void Animation_CUSTOM_Internal_RewindByName(System.Object self, System.String name)
     {
       fixed (char* name_ptr = name)
       {
-        InternalCalls.PInvokeCalls.Animation_CUSTOM_Internal_RewindByName((self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero), /* name */ new System.IntPtr((void*) name_ptr));
+        InternalCalls.PInvokeCalls.Animation_CUSTOM_Internal_RewindByName((self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero), /* name */ new System.IntPtr(name_ptr));
       }
     }
     public static void Animation_CUSTOM_RemoveClip(System.Object self, System.Object clip)
@@ -287,7 +287,7 @@ namespace UnityEngineProxy
     {
       fixed (char* clipName_ptr = clipName)
       {
-        InternalCalls.PInvokeCalls.Animation_CUSTOM_RemoveClip2((self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero), /* clipName */ new System.IntPtr((void*) clipName_ptr));
+        InternalCalls.PInvokeCalls.Animation_CUSTOM_RemoveClip2((self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero), /* clipName */ new System.IntPtr(clipName_ptr));
       }
     }
     public static void Animation_CUSTOM_INTERNAL_get_localBounds(System.Object self, System.IntPtr paramValue)
@@ -374,14 +374,14 @@ namespace UnityEngineProxy
     {
       fixed (char* name_ptr = name)
       {
-        InternalCalls.PInvokeCalls.Animator_CUSTOM_SetTriggerString((self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero), /* name */ new System.IntPtr((void*) name_ptr));
+        InternalCalls.PInvokeCalls.Animator_CUSTOM_SetTriggerString((self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero), /* name */ new System.IntPtr(name_ptr));
       }
     }
     public static unsafe void Animator_CUSTOM_ResetTriggerString(System.Object self, System.String name)
     {
       fixed (char* name_ptr = name)
       {
-        InternalCalls.PInvokeCalls.Animator_CUSTOM_ResetTriggerString((self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero), /* name */ new System.IntPtr((void*) name_ptr));
+        InternalCalls.PInvokeCalls.Animator_CUSTOM_ResetTriggerString((self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero), /* name */ new System.IntPtr(name_ptr));
       }
     }
     public static void TerrainData_CUSTOM_AddUser(System.Object self, System.Object user)

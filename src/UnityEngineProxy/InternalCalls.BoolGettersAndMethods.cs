@@ -198,7 +198,7 @@ namespace UnityEngineProxy
 		{
 						unsafe {
 				fixed (char* pName = name) {
-								InternalCalls.PInvokeCalls.ComputeShader_CUSTOM_SetInt ((self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero), new IntPtr ((void*)pName), val);
+								InternalCalls.PInvokeCalls.ComputeShader_CUSTOM_SetInt ((self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero), new IntPtr (pName), val);
 				}
 			}
 		}
@@ -230,7 +230,7 @@ namespace UnityEngineProxy
 		{
 						unsafe {
 				fixed (char* pName = name) {
-								InternalCalls.PInvokeCalls.Animator_CUSTOM_SetIntegerString ((self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero), new IntPtr ((void*)pName), paramValue);
+								InternalCalls.PInvokeCalls.Animator_CUSTOM_SetIntegerString ((self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero), new IntPtr (pName), paramValue);
 				}
 			}
 		}
@@ -246,7 +246,7 @@ namespace UnityEngineProxy
 		{
 						unsafe {
 				fixed (char* pText = text) {
-								InternalCalls.PInvokeCalls.EventProvider_CUSTOM_WriteCustomEvent (paramValue, new System.IntPtr ((void*)pText));
+								InternalCalls.PInvokeCalls.EventProvider_CUSTOM_WriteCustomEvent (paramValue, new System.IntPtr (pText));
 				}
 			}
 		}
@@ -274,7 +274,7 @@ namespace UnityEngineProxy
 		{
 						unsafe {
 				fixed (char* pArgs = args) {
-								InternalCalls.PInvokeCalls.Toast_CUSTOM_SetArguments (id, new System.IntPtr ((void*)pArgs));
+								InternalCalls.PInvokeCalls.Toast_CUSTOM_SetArguments (id, new System.IntPtr (pArgs));
 				}
 			}
 		}
@@ -290,7 +290,7 @@ namespace UnityEngineProxy
 		{
 						unsafe {
 				fixed (char* pGameId = gameId) {
-								InternalCalls.PInvokeCalls.UnityAdsManager_CUSTOM_SetGameId (platform, new System.IntPtr ((void*)pGameId));
+								InternalCalls.PInvokeCalls.UnityAdsManager_CUSTOM_SetGameId (platform, new System.IntPtr (pGameId));
 				}
 			}
 		}
@@ -387,7 +387,7 @@ namespace UnityEngineProxy
 						unsafe {
 				fixed (char* pMethodName = methodName) {
 								long paramValueHandle = global::WinRTBridge.GCHandledObjects.ObjectToGCHandle (paramValue);
-					InternalCalls.PInvokeCalls.Component_CUSTOM_SendMessageUpwards ((self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero), new IntPtr ((void*)pMethodName), paramValueHandle, options);
+					InternalCalls.PInvokeCalls.Component_CUSTOM_SendMessageUpwards ((self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero), new IntPtr (pMethodName), paramValueHandle, options);
 					global::WinRTBridge.GCHandledObjects.FreeGCHandledObject (paramValueHandle);
 				}
 			}
@@ -397,7 +397,7 @@ namespace UnityEngineProxy
 						unsafe {
 				fixed (char* pMethodName = methodName) {
 								long paramValueHandle = global::WinRTBridge.GCHandledObjects.ObjectToGCHandle (paramValue);
-					InternalCalls.PInvokeCalls.Component_CUSTOM_SendMessage ((self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero), new IntPtr ((void*)pMethodName), paramValueHandle, options);
+					InternalCalls.PInvokeCalls.Component_CUSTOM_SendMessage ((self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero), new IntPtr (pMethodName), paramValueHandle, options);
 					global::WinRTBridge.GCHandledObjects.FreeGCHandledObject (paramValueHandle);
 				}
 			}
@@ -407,7 +407,7 @@ namespace UnityEngineProxy
 						unsafe {
 				fixed (char* pMethodName = methodName) {
 								long parameterHandle = global::WinRTBridge.GCHandledObjects.ObjectToGCHandle (parameter);
-					InternalCalls.PInvokeCalls.Component_CUSTOM_BroadcastMessage ((self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero), new IntPtr ((void*)pMethodName), parameterHandle, options);
+					InternalCalls.PInvokeCalls.Component_CUSTOM_BroadcastMessage ((self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero), new IntPtr (pMethodName), parameterHandle, options);
 					global::WinRTBridge.GCHandledObjects.FreeGCHandledObject (parameterHandle);
 				}
 			}
@@ -417,7 +417,7 @@ namespace UnityEngineProxy
 						unsafe {
 				fixed (char* pMethodName = methodName) {
 								long paramValueHandle = global::WinRTBridge.GCHandledObjects.ObjectToGCHandle (paramValue);
-					InternalCalls.PInvokeCalls.GameObject_CUSTOM_SendMessageUpwards ((self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero), new IntPtr ((void*)pMethodName), paramValueHandle, options);
+					InternalCalls.PInvokeCalls.GameObject_CUSTOM_SendMessageUpwards ((self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero), new IntPtr (pMethodName), paramValueHandle, options);
 					global::WinRTBridge.GCHandledObjects.FreeGCHandledObject (paramValueHandle);
 				}
 			}
@@ -427,7 +427,7 @@ namespace UnityEngineProxy
 						unsafe {
 				fixed (char* pMethodName = methodName) {
 								long paramValueHandle = global::WinRTBridge.GCHandledObjects.ObjectToGCHandle (paramValue);
-					InternalCalls.PInvokeCalls.GameObject_CUSTOM_SendMessage ((self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero), new IntPtr ((void*)pMethodName), paramValueHandle, options);
+					InternalCalls.PInvokeCalls.GameObject_CUSTOM_SendMessage ((self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero), new IntPtr (pMethodName), paramValueHandle, options);
 					global::WinRTBridge.GCHandledObjects.FreeGCHandledObject (paramValueHandle);
 				}
 			}
@@ -437,7 +437,7 @@ namespace UnityEngineProxy
 						unsafe {
 				fixed (char* pMethodName = methodName) {
 								long parameterHandle = global::WinRTBridge.GCHandledObjects.ObjectToGCHandle (parameter);
-					InternalCalls.PInvokeCalls.GameObject_CUSTOM_BroadcastMessage ((self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero), new IntPtr ((void*)pMethodName), parameterHandle, options);
+					InternalCalls.PInvokeCalls.GameObject_CUSTOM_BroadcastMessage ((self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero), new IntPtr (pMethodName), parameterHandle, options);
 					global::WinRTBridge.GCHandledObjects.FreeGCHandledObject (parameterHandle);
 				}
 			}

@@ -275,7 +275,7 @@ namespace UnityEngineProxy
 		{
 			fixed (char* ptr = name)
 			{
-				PInvokeCalls.RuntimeUndo_CUSTOM_SetTransformParent((transform == null) ? IntPtr.Zero : ((Object)transform).m_CachedPtr, (newParent == null) ? IntPtr.Zero : ((Object)newParent).m_CachedPtr, new IntPtr((void*)ptr));
+				PInvokeCalls.RuntimeUndo_CUSTOM_SetTransformParent((transform == null) ? IntPtr.Zero : ((Object)transform).m_CachedPtr, (newParent == null) ? IntPtr.Zero : ((Object)newParent).m_CachedPtr, new IntPtr(ptr));
 			}
 		}
 
@@ -283,7 +283,7 @@ namespace UnityEngineProxy
 		{
 			fixed (char* ptr = name)
 			{
-				PInvokeCalls.Material_CUSTOM_Internal_GetTextureOffset((mat == null) ? IntPtr.Zero : ((Object)mat).m_CachedPtr, new IntPtr((void*)ptr), output);
+				PInvokeCalls.Material_CUSTOM_Internal_GetTextureOffset((mat == null) ? IntPtr.Zero : ((Object)mat).m_CachedPtr, new IntPtr(ptr), output);
 			}
 		}
 
@@ -291,7 +291,7 @@ namespace UnityEngineProxy
 		{
 			fixed (char* ptr = name)
 			{
-				PInvokeCalls.Material_CUSTOM_Internal_GetTextureScale((mat == null) ? IntPtr.Zero : ((Object)mat).m_CachedPtr, new IntPtr((void*)ptr), output);
+				PInvokeCalls.Material_CUSTOM_Internal_GetTextureScale((mat == null) ? IntPtr.Zero : ((Object)mat).m_CachedPtr, new IntPtr(ptr), output);
 			}
 		}
 
@@ -299,7 +299,7 @@ namespace UnityEngineProxy
 		{
 			fixed (char* ptr = propertyName)
 			{
-				PInvokeCalls.Material_CUSTOM_INTERNAL_CALL_SetTextureOffset((self == null) ? IntPtr.Zero : ((Object)self).m_CachedPtr, new IntPtr((void*)ptr), offset);
+				PInvokeCalls.Material_CUSTOM_INTERNAL_CALL_SetTextureOffset((self == null) ? IntPtr.Zero : ((Object)self).m_CachedPtr, new IntPtr(ptr), offset);
 			}
 		}
 
@@ -307,7 +307,7 @@ namespace UnityEngineProxy
 		{
 			fixed (char* ptr = propertyName)
 			{
-				PInvokeCalls.Material_CUSTOM_INTERNAL_CALL_SetTextureScale((self == null) ? IntPtr.Zero : ((Object)self).m_CachedPtr, new IntPtr((void*)ptr), scale);
+				PInvokeCalls.Material_CUSTOM_INTERNAL_CALL_SetTextureScale((self == null) ? IntPtr.Zero : ((Object)self).m_CachedPtr, new IntPtr(ptr), scale);
 			}
 		}
 
@@ -325,7 +325,7 @@ namespace UnityEngineProxy
 		{
 			fixed (char* ptr = replacementTag)
 			{
-				PInvokeCalls.Camera_CUSTOM_RenderWithShader((self == null) ? IntPtr.Zero : ((Object)self).m_CachedPtr, (shader == null) ? IntPtr.Zero : ((Object)shader).m_CachedPtr, new IntPtr((void*)ptr));
+				PInvokeCalls.Camera_CUSTOM_RenderWithShader((self == null) ? IntPtr.Zero : ((Object)self).m_CachedPtr, (shader == null) ? IntPtr.Zero : ((Object)shader).m_CachedPtr, new IntPtr(ptr));
 			}
 		}
 
@@ -333,7 +333,7 @@ namespace UnityEngineProxy
 		{
 			fixed (char* ptr = replacementTag)
 			{
-				PInvokeCalls.Camera_CUSTOM_SetReplacementShader((self == null) ? IntPtr.Zero : ((Object)self).m_CachedPtr, (shader == null) ? IntPtr.Zero : ((Object)shader).m_CachedPtr, new IntPtr((void*)ptr));
+				PInvokeCalls.Camera_CUSTOM_SetReplacementShader((self == null) ? IntPtr.Zero : ((Object)self).m_CachedPtr, (shader == null) ? IntPtr.Zero : ((Object)shader).m_CachedPtr, new IntPtr(ptr));
 			}
 		}
 
@@ -341,7 +341,7 @@ namespace UnityEngineProxy
 		{
 			fixed (char* ptr = name)
 			{
-				PInvokeCalls.ComputeShader_CUSTOM_INTERNAL_CALL_SetVector((self == null) ? IntPtr.Zero : ((Object)self).m_CachedPtr, new IntPtr((void*)ptr), val);
+				PInvokeCalls.ComputeShader_CUSTOM_INTERNAL_CALL_SetVector((self == null) ? IntPtr.Zero : ((Object)self).m_CachedPtr, new IntPtr(ptr), val);
 			}
 		}
 
@@ -399,7 +399,7 @@ namespace UnityEngineProxy
 		{
 			fixed (char* ptr = deviceName)
 			{
-				PInvokeCalls.Microphone_CUSTOM_GetDeviceCaps(new IntPtr((void*)ptr), minFreq, maxFreq);
+				PInvokeCalls.Microphone_CUSTOM_GetDeviceCaps(new IntPtr(ptr), minFreq, maxFreq);
 			}
 		}
 
@@ -407,7 +407,7 @@ namespace UnityEngineProxy
 		{
 			fixed (char* ptr = name)
 			{
-				PInvokeCalls.AnimatorOverrideController_CUSTOM_Internal_SetClipByName((self == null) ? IntPtr.Zero : ((Object)self).m_CachedPtr, new IntPtr((void*)ptr), (clip == null) ? IntPtr.Zero : ((Object)clip).m_CachedPtr);
+				PInvokeCalls.AnimatorOverrideController_CUSTOM_Internal_SetClipByName((self == null) ? IntPtr.Zero : ((Object)self).m_CachedPtr, new IntPtr(ptr), (clip == null) ? IntPtr.Zero : ((Object)clip).m_CachedPtr);
 			}
 		}
 

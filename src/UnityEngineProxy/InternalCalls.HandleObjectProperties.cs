@@ -5,7 +5,7 @@ namespace UnityEngineProxy {
     public static partial class InternalCalls {
         public static float AnimationState_Get_Custom_PropWeight(object self)
         {
-            long native_self = GCHandledObjects.ObjectToGCHandle((object)self);
+            long native_self = GCHandledObjects.ObjectToGCHandle(self);
 
             var value =  PInvokeCalls.AnimationState_Get_Custom_PropWeight(native_self);
 
@@ -16,7 +16,7 @@ namespace UnityEngineProxy {
 
         public static float AnimationState_Get_Custom_PropTime(object self)
         {
-            long native_self = GCHandledObjects.ObjectToGCHandle((object)self);
+            long native_self = GCHandledObjects.ObjectToGCHandle(self);
 
             var value =  PInvokeCalls.AnimationState_Get_Custom_PropTime(native_self);
 
@@ -27,7 +27,7 @@ namespace UnityEngineProxy {
 
         public static float AnimationState_Get_Custom_PropNormalizedTime(object self)
         {
-            long native_self = GCHandledObjects.ObjectToGCHandle((object)self);
+            long native_self = GCHandledObjects.ObjectToGCHandle(self);
 
             var value =  PInvokeCalls.AnimationState_Get_Custom_PropNormalizedTime(native_self);
 
@@ -38,7 +38,7 @@ namespace UnityEngineProxy {
 
         public static float AnimationState_Get_Custom_PropSpeed(object self)
         {
-            long native_self = GCHandledObjects.ObjectToGCHandle((object)self);
+            long native_self = GCHandledObjects.ObjectToGCHandle(self);
 
             var value =  PInvokeCalls.AnimationState_Get_Custom_PropSpeed(native_self);
 
@@ -49,7 +49,7 @@ namespace UnityEngineProxy {
 
         public static float AnimationState_Get_Custom_PropNormalizedSpeed(object self)
         {
-            long native_self = GCHandledObjects.ObjectToGCHandle((object)self);
+            long native_self = GCHandledObjects.ObjectToGCHandle(self);
 
             var value =  PInvokeCalls.AnimationState_Get_Custom_PropNormalizedSpeed(native_self);
 
@@ -60,7 +60,7 @@ namespace UnityEngineProxy {
 
         public static float AnimationState_Get_Custom_PropLength(object self)
         {
-            long native_self = GCHandledObjects.ObjectToGCHandle((object)self);
+            long native_self = GCHandledObjects.ObjectToGCHandle(self);
 
             var value =  PInvokeCalls.AnimationState_Get_Custom_PropLength(native_self);
 
@@ -71,7 +71,7 @@ namespace UnityEngineProxy {
 
         public static float AnimationClipPlayable_Get_Custom_PropSpeed(object self)
         {
-            long native_self = GCHandledObjects.ObjectToGCHandle((object)self);
+            long native_self = GCHandledObjects.ObjectToGCHandle(self);
 
             var value =  PInvokeCalls.AnimationClipPlayable_Get_Custom_PropSpeed(native_self);
 
@@ -82,7 +82,7 @@ namespace UnityEngineProxy {
 
         public static float Event_Get_Custom_PropPressure(object self)
         {
-            long native_self = GCHandledObjects.ObjectToGCHandle((object)self);
+            long native_self = GCHandledObjects.ObjectToGCHandle(self);
 
             var value =  PInvokeCalls.Event_Get_Custom_PropPressure(native_self);
 
@@ -93,7 +93,7 @@ namespace UnityEngineProxy {
 
         public static float GUIStyle_Get_Custom_PropFixedWidth(object self)
         {
-            long native_self = GCHandledObjects.ObjectToGCHandle((object)self);
+            long native_self = GCHandledObjects.ObjectToGCHandle(self);
 
             var value =  PInvokeCalls.GUIStyle_Get_Custom_PropFixedWidth(native_self);
 
@@ -104,7 +104,7 @@ namespace UnityEngineProxy {
 
         public static float GUIStyle_Get_Custom_PropFixedHeight(object self)
         {
-            long native_self = GCHandledObjects.ObjectToGCHandle((object)self);
+            long native_self = GCHandledObjects.ObjectToGCHandle(self);
 
             var value =  PInvokeCalls.GUIStyle_Get_Custom_PropFixedHeight(native_self);
 
@@ -115,7 +115,7 @@ namespace UnityEngineProxy {
 
         public static int AsyncOperation_Get_Custom_PropPriority(object self)
         {
-            long native_self = GCHandledObjects.ObjectToGCHandle((object)self);
+            long native_self = GCHandledObjects.ObjectToGCHandle(self);
 
             var value =  PInvokeCalls.AsyncOperation_Get_Custom_PropPriority(native_self);
 
@@ -126,7 +126,7 @@ namespace UnityEngineProxy {
 
         public static int TouchScreenKeyboard_Get_Custom_PropTargetDisplay(object self)
         {
-            long native_self = GCHandledObjects.ObjectToGCHandle((object)self);
+            long native_self = GCHandledObjects.ObjectToGCHandle(self);
 
             var value =  PInvokeCalls.TouchScreenKeyboard_Get_Custom_PropTargetDisplay(native_self);
 
@@ -137,7 +137,7 @@ namespace UnityEngineProxy {
 
         public static int CommandBuffer_Get_Custom_PropSizeInBytes(object self)
         {
-            long native_self = GCHandledObjects.ObjectToGCHandle((object)self);
+            long native_self = GCHandledObjects.ObjectToGCHandle(self);
 
             var value =  PInvokeCalls.CommandBuffer_Get_Custom_PropSizeInBytes(native_self);
 
@@ -148,7 +148,7 @@ namespace UnityEngineProxy {
 
         public static int WWW_Get_Custom_PropSize(object self)
         {
-            long native_self = GCHandledObjects.ObjectToGCHandle((object)self);
+            long native_self = GCHandledObjects.ObjectToGCHandle(self);
 
             var value =  PInvokeCalls.WWW_Get_Custom_PropSize(native_self);
 
@@ -159,7 +159,7 @@ namespace UnityEngineProxy {
 
         public static int WWW_Get_Custom_PropBytesDownloaded(object self)
         {
-            long native_self = GCHandledObjects.ObjectToGCHandle((object)self);
+            long native_self = GCHandledObjects.ObjectToGCHandle(self);
 
             var value =  PInvokeCalls.WWW_Get_Custom_PropBytesDownloaded(native_self);
 
@@ -170,7 +170,7 @@ namespace UnityEngineProxy {
 
         public static int WWW_Get_Custom_PropThreadPriority(object self)
         {
-            long native_self = GCHandledObjects.ObjectToGCHandle((object)self);
+            long native_self = GCHandledObjects.ObjectToGCHandle(self);
 
             var value =  PInvokeCalls.WWW_Get_Custom_PropThreadPriority(native_self);
 
@@ -181,14 +181,14 @@ namespace UnityEngineProxy {
 
         public static int Camera_CUSTOM_GetAllCameras(object cameras)
         {
-            var value =  PInvokeCalls.Camera_CUSTOM_GetAllCameras(GCHandledObjects.ArrayToGCHandle((object)cameras));
+            var value =  PInvokeCalls.Camera_CUSTOM_GetAllCameras(GCHandledObjects.ArrayToGCHandle(cameras));
 
             return value;
         }
 
         public static int ComputeBuffer_Get_Custom_PropCount(object self)
         {
-            long native_self = GCHandledObjects.ObjectToGCHandle((object)self);
+            long native_self = GCHandledObjects.ObjectToGCHandle(self);
 
             var value =  PInvokeCalls.ComputeBuffer_Get_Custom_PropCount(native_self);
 
@@ -199,7 +199,7 @@ namespace UnityEngineProxy {
 
         public static int ComputeBuffer_Get_Custom_PropStride(object self)
         {
-            long native_self = GCHandledObjects.ObjectToGCHandle((object)self);
+            long native_self = GCHandledObjects.ObjectToGCHandle(self);
 
             var value =  PInvokeCalls.ComputeBuffer_Get_Custom_PropStride(native_self);
 
@@ -210,7 +210,7 @@ namespace UnityEngineProxy {
 
         public static int LocationService_Get_Custom_PropStatus(object self)
         {
-            long native_self = GCHandledObjects.ObjectToGCHandle((object)self);
+            long native_self = GCHandledObjects.ObjectToGCHandle(self);
 
             var value =  PInvokeCalls.LocationService_Get_Custom_PropStatus(native_self);
 
@@ -221,7 +221,7 @@ namespace UnityEngineProxy {
 
         public static int DirectorPlayer_CUSTOM_GetTimeUpdateMode(object self)
         {
-            long native_self = GCHandledObjects.ObjectToGCHandle((object)self);
+            long native_self = GCHandledObjects.ObjectToGCHandle(self);
 
             var value =  PInvokeCalls.DirectorPlayer_CUSTOM_GetTimeUpdateMode(native_self);
 
@@ -232,7 +232,7 @@ namespace UnityEngineProxy {
 
         public static int Playable_CUSTOM_GetUniqueIDInternal(object self)
         {
-            long native_self = GCHandledObjects.ObjectToGCHandle((object)self);
+            long native_self = GCHandledObjects.ObjectToGCHandle(self);
 
             var value =  PInvokeCalls.Playable_CUSTOM_GetUniqueIDInternal(native_self);
 
@@ -243,7 +243,7 @@ namespace UnityEngineProxy {
 
         public static int Playable_CUSTOM_GenerateUniqueId(object self)
         {
-            long native_self = GCHandledObjects.ObjectToGCHandle((object)self);
+            long native_self = GCHandledObjects.ObjectToGCHandle(self);
 
             var value =  PInvokeCalls.Playable_CUSTOM_GenerateUniqueId(native_self);
 
@@ -254,7 +254,7 @@ namespace UnityEngineProxy {
 
         public static int Playable_Get_Custom_PropState(object self)
         {
-            long native_self = GCHandledObjects.ObjectToGCHandle((object)self);
+            long native_self = GCHandledObjects.ObjectToGCHandle(self);
 
             var value =  PInvokeCalls.Playable_Get_Custom_PropState(native_self);
 
@@ -265,7 +265,7 @@ namespace UnityEngineProxy {
 
         public static int Playable_Get_Custom_PropInputCount(object self)
         {
-            long native_self = GCHandledObjects.ObjectToGCHandle((object)self);
+            long native_self = GCHandledObjects.ObjectToGCHandle(self);
 
             var value =  PInvokeCalls.Playable_Get_Custom_PropInputCount(native_self);
 
@@ -276,7 +276,7 @@ namespace UnityEngineProxy {
 
         public static int Playable_Get_Custom_PropOutputCount(object self)
         {
-            long native_self = GCHandledObjects.ObjectToGCHandle((object)self);
+            long native_self = GCHandledObjects.ObjectToGCHandle(self);
 
             var value =  PInvokeCalls.Playable_Get_Custom_PropOutputCount(native_self);
 
@@ -287,7 +287,7 @@ namespace UnityEngineProxy {
 
         public static int Collider2D_Get_Custom_PropShapeCount(object self)
         {
-            long native_self = GCHandledObjects.ObjectToGCHandle((object)self);
+            long native_self = GCHandledObjects.ObjectToGCHandle(self);
 
             var value =  PInvokeCalls.Collider2D_Get_Custom_PropShapeCount(native_self);
 
@@ -298,7 +298,7 @@ namespace UnityEngineProxy {
 
         public static int Collider2D_Get_Custom_PropErrorState(object self)
         {
-            long native_self = GCHandledObjects.ObjectToGCHandle((object)self);
+            long native_self = GCHandledObjects.ObjectToGCHandle(self);
 
             var value =  PInvokeCalls.Collider2D_Get_Custom_PropErrorState(native_self);
 
@@ -309,7 +309,7 @@ namespace UnityEngineProxy {
 
         public static int NavMeshPath_Get_Custom_PropStatus(object self)
         {
-            long native_self = GCHandledObjects.ObjectToGCHandle((object)self);
+            long native_self = GCHandledObjects.ObjectToGCHandle(self);
 
             var value =  PInvokeCalls.NavMeshPath_Get_Custom_PropStatus(native_self);
 
@@ -320,7 +320,7 @@ namespace UnityEngineProxy {
 
         public static int AnimationCurve_Get_Custom_PropLength(object self)
         {
-            long native_self = GCHandledObjects.ObjectToGCHandle((object)self);
+            long native_self = GCHandledObjects.ObjectToGCHandle(self);
 
             var value =  PInvokeCalls.AnimationCurve_Get_Custom_PropLength(native_self);
 
@@ -331,7 +331,7 @@ namespace UnityEngineProxy {
 
         public static int AnimationCurve_Get_Custom_PropPreWrapMode(object self)
         {
-            long native_self = GCHandledObjects.ObjectToGCHandle((object)self);
+            long native_self = GCHandledObjects.ObjectToGCHandle(self);
 
             var value =  PInvokeCalls.AnimationCurve_Get_Custom_PropPreWrapMode(native_self);
 
@@ -342,7 +342,7 @@ namespace UnityEngineProxy {
 
         public static int AnimationCurve_Get_Custom_PropPostWrapMode(object self)
         {
-            long native_self = GCHandledObjects.ObjectToGCHandle((object)self);
+            long native_self = GCHandledObjects.ObjectToGCHandle(self);
 
             var value =  PInvokeCalls.AnimationCurve_Get_Custom_PropPostWrapMode(native_self);
 
@@ -353,7 +353,7 @@ namespace UnityEngineProxy {
 
         public static int AnimationState_Get_Custom_PropWrapMode(object self)
         {
-            long native_self = GCHandledObjects.ObjectToGCHandle((object)self);
+            long native_self = GCHandledObjects.ObjectToGCHandle(self);
 
             var value =  PInvokeCalls.AnimationState_Get_Custom_PropWrapMode(native_self);
 
@@ -364,7 +364,7 @@ namespace UnityEngineProxy {
 
         public static int AnimationState_Get_Custom_PropLayer(object self)
         {
-            long native_self = GCHandledObjects.ObjectToGCHandle((object)self);
+            long native_self = GCHandledObjects.ObjectToGCHandle(self);
 
             var value =  PInvokeCalls.AnimationState_Get_Custom_PropLayer(native_self);
 
@@ -375,7 +375,7 @@ namespace UnityEngineProxy {
 
         public static int AnimationState_Get_Custom_PropBlendMode(object self)
         {
-            long native_self = GCHandledObjects.ObjectToGCHandle((object)self);
+            long native_self = GCHandledObjects.ObjectToGCHandle(self);
 
             var value =  PInvokeCalls.AnimationState_Get_Custom_PropBlendMode(native_self);
 
@@ -386,7 +386,7 @@ namespace UnityEngineProxy {
 
         public static int AnimatorControllerPlayable_Get_Custom_PropLayerCount(object self)
         {
-            long native_self = GCHandledObjects.ObjectToGCHandle((object)self);
+            long native_self = GCHandledObjects.ObjectToGCHandle(self);
 
             var value =  PInvokeCalls.AnimatorControllerPlayable_Get_Custom_PropLayerCount(native_self);
 
@@ -397,7 +397,7 @@ namespace UnityEngineProxy {
 
         public static int AnimatorControllerPlayable_Get_Custom_PropParameterCount(object self)
         {
-            long native_self = GCHandledObjects.ObjectToGCHandle((object)self);
+            long native_self = GCHandledObjects.ObjectToGCHandle(self);
 
             var value =  PInvokeCalls.AnimatorControllerPlayable_Get_Custom_PropParameterCount(native_self);
 
@@ -408,7 +408,7 @@ namespace UnityEngineProxy {
 
         public static int TextGenerator_Get_Custom_PropVertexCount(object self)
         {
-            long native_self = GCHandledObjects.ObjectToGCHandle((object)self);
+            long native_self = GCHandledObjects.ObjectToGCHandle(self);
 
             var value =  PInvokeCalls.TextGenerator_Get_Custom_PropVertexCount(native_self);
 
@@ -419,7 +419,7 @@ namespace UnityEngineProxy {
 
         public static int TextGenerator_Get_Custom_PropCharacterCount(object self)
         {
-            long native_self = GCHandledObjects.ObjectToGCHandle((object)self);
+            long native_self = GCHandledObjects.ObjectToGCHandle(self);
 
             var value =  PInvokeCalls.TextGenerator_Get_Custom_PropCharacterCount(native_self);
 
@@ -430,7 +430,7 @@ namespace UnityEngineProxy {
 
         public static int TextGenerator_Get_Custom_PropLineCount(object self)
         {
-            long native_self = GCHandledObjects.ObjectToGCHandle((object)self);
+            long native_self = GCHandledObjects.ObjectToGCHandle(self);
 
             var value =  PInvokeCalls.TextGenerator_Get_Custom_PropLineCount(native_self);
 
@@ -441,7 +441,7 @@ namespace UnityEngineProxy {
 
         public static int TextGenerator_Get_Custom_PropFontSizeUsedForBestFit(object self)
         {
-            long native_self = GCHandledObjects.ObjectToGCHandle((object)self);
+            long native_self = GCHandledObjects.ObjectToGCHandle(self);
 
             var value =  PInvokeCalls.TextGenerator_Get_Custom_PropFontSizeUsedForBestFit(native_self);
 
@@ -452,7 +452,7 @@ namespace UnityEngineProxy {
 
         public static int Event_Get_Custom_PropRawType(object self)
         {
-            long native_self = GCHandledObjects.ObjectToGCHandle((object)self);
+            long native_self = GCHandledObjects.ObjectToGCHandle(self);
 
             var value =  PInvokeCalls.Event_Get_Custom_PropRawType(native_self);
 
@@ -463,7 +463,7 @@ namespace UnityEngineProxy {
 
         public static int Event_Get_Custom_PropType(object self)
         {
-            long native_self = GCHandledObjects.ObjectToGCHandle((object)self);
+            long native_self = GCHandledObjects.ObjectToGCHandle(self);
 
             var value =  PInvokeCalls.Event_Get_Custom_PropType(native_self);
 
@@ -474,7 +474,7 @@ namespace UnityEngineProxy {
 
         public static int Event_Get_Custom_PropButton(object self)
         {
-            long native_self = GCHandledObjects.ObjectToGCHandle((object)self);
+            long native_self = GCHandledObjects.ObjectToGCHandle(self);
 
             var value =  PInvokeCalls.Event_Get_Custom_PropButton(native_self);
 
@@ -485,7 +485,7 @@ namespace UnityEngineProxy {
 
         public static int Event_Get_Custom_PropModifiers(object self)
         {
-            long native_self = GCHandledObjects.ObjectToGCHandle((object)self);
+            long native_self = GCHandledObjects.ObjectToGCHandle(self);
 
             var value =  PInvokeCalls.Event_Get_Custom_PropModifiers(native_self);
 
@@ -496,7 +496,7 @@ namespace UnityEngineProxy {
 
         public static int Event_Get_Custom_PropClickCount(object self)
         {
-            long native_self = GCHandledObjects.ObjectToGCHandle((object)self);
+            long native_self = GCHandledObjects.ObjectToGCHandle(self);
 
             var value =  PInvokeCalls.Event_Get_Custom_PropClickCount(native_self);
 
@@ -507,7 +507,7 @@ namespace UnityEngineProxy {
 
         public static int Event_Get_Custom_PropKeyCode(object self)
         {
-            long native_self = GCHandledObjects.ObjectToGCHandle((object)self);
+            long native_self = GCHandledObjects.ObjectToGCHandle(self);
 
             var value =  PInvokeCalls.Event_Get_Custom_PropKeyCode(native_self);
 
@@ -518,7 +518,7 @@ namespace UnityEngineProxy {
 
         public static int RectOffset_Get_Custom_PropLeft(object self)
         {
-            long native_self = GCHandledObjects.ObjectToGCHandle((object)self);
+            long native_self = GCHandledObjects.ObjectToGCHandle(self);
 
             var value =  PInvokeCalls.RectOffset_Get_Custom_PropLeft(native_self);
 
@@ -529,7 +529,7 @@ namespace UnityEngineProxy {
 
         public static int RectOffset_Get_Custom_PropRight(object self)
         {
-            long native_self = GCHandledObjects.ObjectToGCHandle((object)self);
+            long native_self = GCHandledObjects.ObjectToGCHandle(self);
 
             var value =  PInvokeCalls.RectOffset_Get_Custom_PropRight(native_self);
 
@@ -540,7 +540,7 @@ namespace UnityEngineProxy {
 
         public static int RectOffset_Get_Custom_PropTop(object self)
         {
-            long native_self = GCHandledObjects.ObjectToGCHandle((object)self);
+            long native_self = GCHandledObjects.ObjectToGCHandle(self);
 
             var value =  PInvokeCalls.RectOffset_Get_Custom_PropTop(native_self);
 
@@ -551,7 +551,7 @@ namespace UnityEngineProxy {
 
         public static int RectOffset_Get_Custom_PropBottom(object self)
         {
-            long native_self = GCHandledObjects.ObjectToGCHandle((object)self);
+            long native_self = GCHandledObjects.ObjectToGCHandle(self);
 
             var value =  PInvokeCalls.RectOffset_Get_Custom_PropBottom(native_self);
 
@@ -562,7 +562,7 @@ namespace UnityEngineProxy {
 
         public static int RectOffset_Get_Custom_PropHorizontal(object self)
         {
-            long native_self = GCHandledObjects.ObjectToGCHandle((object)self);
+            long native_self = GCHandledObjects.ObjectToGCHandle(self);
 
             var value =  PInvokeCalls.RectOffset_Get_Custom_PropHorizontal(native_self);
 
@@ -573,7 +573,7 @@ namespace UnityEngineProxy {
 
         public static int RectOffset_Get_Custom_PropVertical(object self)
         {
-            long native_self = GCHandledObjects.ObjectToGCHandle((object)self);
+            long native_self = GCHandledObjects.ObjectToGCHandle(self);
 
             var value =  PInvokeCalls.RectOffset_Get_Custom_PropVertical(native_self);
 
@@ -584,7 +584,7 @@ namespace UnityEngineProxy {
 
         public static int GUIStyle_Get_Custom_PropImagePosition(object self)
         {
-            long native_self = GCHandledObjects.ObjectToGCHandle((object)self);
+            long native_self = GCHandledObjects.ObjectToGCHandle(self);
 
             var value =  PInvokeCalls.GUIStyle_Get_Custom_PropImagePosition(native_self);
 
@@ -595,7 +595,7 @@ namespace UnityEngineProxy {
 
         public static int GUIStyle_Get_Custom_PropAlignment(object self)
         {
-            long native_self = GCHandledObjects.ObjectToGCHandle((object)self);
+            long native_self = GCHandledObjects.ObjectToGCHandle(self);
 
             var value =  PInvokeCalls.GUIStyle_Get_Custom_PropAlignment(native_self);
 
@@ -606,7 +606,7 @@ namespace UnityEngineProxy {
 
         public static int GUIStyle_Get_Custom_PropClipping(object self)
         {
-            long native_self = GCHandledObjects.ObjectToGCHandle((object)self);
+            long native_self = GCHandledObjects.ObjectToGCHandle(self);
 
             var value =  PInvokeCalls.GUIStyle_Get_Custom_PropClipping(native_self);
 
@@ -617,7 +617,7 @@ namespace UnityEngineProxy {
 
         public static int GUIStyle_Get_Custom_PropFontSize(object self)
         {
-            long native_self = GCHandledObjects.ObjectToGCHandle((object)self);
+            long native_self = GCHandledObjects.ObjectToGCHandle(self);
 
             var value =  PInvokeCalls.GUIStyle_Get_Custom_PropFontSize(native_self);
 
@@ -628,7 +628,7 @@ namespace UnityEngineProxy {
 
         public static int GUIStyle_Get_Custom_PropFontStyle(object self)
         {
-            long native_self = GCHandledObjects.ObjectToGCHandle((object)self);
+            long native_self = GCHandledObjects.ObjectToGCHandle(self);
 
             var value =  PInvokeCalls.GUIStyle_Get_Custom_PropFontStyle(native_self);
 
@@ -639,7 +639,7 @@ namespace UnityEngineProxy {
 
         public static int ConnectionConfigInternal_Get_Custom_PropChannelSize(object self)
         {
-            long native_self = GCHandledObjects.ObjectToGCHandle((object)self);
+            long native_self = GCHandledObjects.ObjectToGCHandle(self);
 
             var value =  PInvokeCalls.ConnectionConfigInternal_Get_Custom_PropChannelSize(native_self);
 
@@ -650,7 +650,7 @@ namespace UnityEngineProxy {
 
         public static void AsyncOperation_Set_Custom_PropPriority(object self, int paramValue)
         {
-            long native_self = GCHandledObjects.ObjectToGCHandle((object)self);
+            long native_self = GCHandledObjects.ObjectToGCHandle(self);
 
              PInvokeCalls.AsyncOperation_Set_Custom_PropPriority(native_self, paramValue);
 
@@ -660,7 +660,7 @@ namespace UnityEngineProxy {
 
         public static void CullingGroup_CUSTOM_SetBoundingSphereCount(object self, int count)
         {
-            long native_self = GCHandledObjects.ObjectToGCHandle((object)self);
+            long native_self = GCHandledObjects.ObjectToGCHandle(self);
 
              PInvokeCalls.CullingGroup_CUSTOM_SetBoundingSphereCount(native_self, count);
 
@@ -670,7 +670,7 @@ namespace UnityEngineProxy {
 
         public static void CullingGroup_CUSTOM_EraseSwapBack(object self, int index)
         {
-            long native_self = GCHandledObjects.ObjectToGCHandle((object)self);
+            long native_self = GCHandledObjects.ObjectToGCHandle(self);
 
              PInvokeCalls.CullingGroup_CUSTOM_EraseSwapBack(native_self, index);
 
@@ -680,7 +680,7 @@ namespace UnityEngineProxy {
 
         public static void TouchScreenKeyboard_Set_Custom_PropTargetDisplay(object self, int paramValue)
         {
-            long native_self = GCHandledObjects.ObjectToGCHandle((object)self);
+            long native_self = GCHandledObjects.ObjectToGCHandle(self);
 
              PInvokeCalls.TouchScreenKeyboard_Set_Custom_PropTargetDisplay(native_self, paramValue);
 
@@ -690,7 +690,7 @@ namespace UnityEngineProxy {
 
         public static void CommandBuffer_CUSTOM_ReleaseTemporaryRT(object self, int nameID)
         {
-            long native_self = GCHandledObjects.ObjectToGCHandle((object)self);
+            long native_self = GCHandledObjects.ObjectToGCHandle(self);
 
              PInvokeCalls.CommandBuffer_CUSTOM_ReleaseTemporaryRT(native_self, nameID);
 
@@ -700,7 +700,7 @@ namespace UnityEngineProxy {
 
         public static void WWW_Set_Custom_PropThreadPriority(object self, int paramValue)
         {
-            long native_self = GCHandledObjects.ObjectToGCHandle((object)self);
+            long native_self = GCHandledObjects.ObjectToGCHandle(self);
 
              PInvokeCalls.WWW_Set_Custom_PropThreadPriority(native_self, paramValue);
 
@@ -710,7 +710,7 @@ namespace UnityEngineProxy {
 
         public static void DirectorPlayer_CUSTOM_SetTimeUpdateMode(object self, int mode)
         {
-            long native_self = GCHandledObjects.ObjectToGCHandle((object)self);
+            long native_self = GCHandledObjects.ObjectToGCHandle(self);
 
              PInvokeCalls.DirectorPlayer_CUSTOM_SetTimeUpdateMode(native_self, mode);
 
@@ -720,7 +720,7 @@ namespace UnityEngineProxy {
 
         public static void Playable_Set_Custom_PropState(object self, int paramValue)
         {
-            long native_self = GCHandledObjects.ObjectToGCHandle((object)self);
+            long native_self = GCHandledObjects.ObjectToGCHandle(self);
 
              PInvokeCalls.Playable_Set_Custom_PropState(native_self, paramValue);
 
@@ -730,7 +730,7 @@ namespace UnityEngineProxy {
 
         public static void Playable_CUSTOM_DisconnectInternal(object target, int inputPort)
         {
-            long native_target = GCHandledObjects.ObjectToGCHandle((object)target);
+            long native_target = GCHandledObjects.ObjectToGCHandle(target);
 
              PInvokeCalls.Playable_CUSTOM_DisconnectInternal(native_target, inputPort);
 
@@ -740,13 +740,13 @@ namespace UnityEngineProxy {
 
         public static void AudioListener_CUSTOM_GetOutputDataHelper(object samples, int channel)
         {
-             PInvokeCalls.AudioListener_CUSTOM_GetOutputDataHelper(GCHandledObjects.ArrayToGCHandle((object)samples), channel);
+             PInvokeCalls.AudioListener_CUSTOM_GetOutputDataHelper(GCHandledObjects.ArrayToGCHandle(samples), channel);
 
         }
 
         public static void AnimationCurve_CUSTOM_RemoveKey(object self, int index)
         {
-            long native_self = GCHandledObjects.ObjectToGCHandle((object)self);
+            long native_self = GCHandledObjects.ObjectToGCHandle(self);
 
              PInvokeCalls.AnimationCurve_CUSTOM_RemoveKey(native_self, index);
 
@@ -756,7 +756,7 @@ namespace UnityEngineProxy {
 
         public static void AnimationCurve_Set_Custom_PropPreWrapMode(object self, int paramValue)
         {
-            long native_self = GCHandledObjects.ObjectToGCHandle((object)self);
+            long native_self = GCHandledObjects.ObjectToGCHandle(self);
 
              PInvokeCalls.AnimationCurve_Set_Custom_PropPreWrapMode(native_self, paramValue);
 
@@ -766,7 +766,7 @@ namespace UnityEngineProxy {
 
         public static void AnimationCurve_Set_Custom_PropPostWrapMode(object self, int paramValue)
         {
-            long native_self = GCHandledObjects.ObjectToGCHandle((object)self);
+            long native_self = GCHandledObjects.ObjectToGCHandle(self);
 
              PInvokeCalls.AnimationCurve_Set_Custom_PropPostWrapMode(native_self, paramValue);
 
@@ -776,7 +776,7 @@ namespace UnityEngineProxy {
 
         public static void AnimationState_Set_Custom_PropWrapMode(object self, int paramValue)
         {
-            long native_self = GCHandledObjects.ObjectToGCHandle((object)self);
+            long native_self = GCHandledObjects.ObjectToGCHandle(self);
 
              PInvokeCalls.AnimationState_Set_Custom_PropWrapMode(native_self, paramValue);
 
@@ -786,7 +786,7 @@ namespace UnityEngineProxy {
 
         public static void AnimationState_Set_Custom_PropLayer(object self, int paramValue)
         {
-            long native_self = GCHandledObjects.ObjectToGCHandle((object)self);
+            long native_self = GCHandledObjects.ObjectToGCHandle(self);
 
              PInvokeCalls.AnimationState_Set_Custom_PropLayer(native_self, paramValue);
 
@@ -796,7 +796,7 @@ namespace UnityEngineProxy {
 
         public static void AnimationState_Set_Custom_PropBlendMode(object self, int paramValue)
         {
-            long native_self = GCHandledObjects.ObjectToGCHandle((object)self);
+            long native_self = GCHandledObjects.ObjectToGCHandle(self);
 
              PInvokeCalls.AnimationState_Set_Custom_PropBlendMode(native_self, paramValue);
 
@@ -806,7 +806,7 @@ namespace UnityEngineProxy {
 
         public static void AnimatorControllerPlayable_CUSTOM_SetTriggerID(object self, int id)
         {
-            long native_self = GCHandledObjects.ObjectToGCHandle((object)self);
+            long native_self = GCHandledObjects.ObjectToGCHandle(self);
 
              PInvokeCalls.AnimatorControllerPlayable_CUSTOM_SetTriggerID(native_self, id);
 
@@ -816,7 +816,7 @@ namespace UnityEngineProxy {
 
         public static void AnimatorControllerPlayable_CUSTOM_ResetTriggerID(object self, int id)
         {
-            long native_self = GCHandledObjects.ObjectToGCHandle((object)self);
+            long native_self = GCHandledObjects.ObjectToGCHandle(self);
 
              PInvokeCalls.AnimatorControllerPlayable_CUSTOM_ResetTriggerID(native_self, id);
 
@@ -826,7 +826,7 @@ namespace UnityEngineProxy {
 
         public static void Event_Set_Custom_PropType(object self, int paramValue)
         {
-            long native_self = GCHandledObjects.ObjectToGCHandle((object)self);
+            long native_self = GCHandledObjects.ObjectToGCHandle(self);
 
              PInvokeCalls.Event_Set_Custom_PropType(native_self, paramValue);
 
@@ -836,7 +836,7 @@ namespace UnityEngineProxy {
 
         public static void Event_Set_Custom_PropButton(object self, int paramValue)
         {
-            long native_self = GCHandledObjects.ObjectToGCHandle((object)self);
+            long native_self = GCHandledObjects.ObjectToGCHandle(self);
 
              PInvokeCalls.Event_Set_Custom_PropButton(native_self, paramValue);
 
@@ -846,7 +846,7 @@ namespace UnityEngineProxy {
 
         public static void Event_Set_Custom_PropModifiers(object self, int paramValue)
         {
-            long native_self = GCHandledObjects.ObjectToGCHandle((object)self);
+            long native_self = GCHandledObjects.ObjectToGCHandle(self);
 
              PInvokeCalls.Event_Set_Custom_PropModifiers(native_self, paramValue);
 
@@ -856,7 +856,7 @@ namespace UnityEngineProxy {
 
         public static void Event_Set_Custom_PropClickCount(object self, int paramValue)
         {
-            long native_self = GCHandledObjects.ObjectToGCHandle((object)self);
+            long native_self = GCHandledObjects.ObjectToGCHandle(self);
 
              PInvokeCalls.Event_Set_Custom_PropClickCount(native_self, paramValue);
 
@@ -866,7 +866,7 @@ namespace UnityEngineProxy {
 
         public static void Event_Set_Custom_PropKeyCode(object self, int paramValue)
         {
-            long native_self = GCHandledObjects.ObjectToGCHandle((object)self);
+            long native_self = GCHandledObjects.ObjectToGCHandle(self);
 
              PInvokeCalls.Event_Set_Custom_PropKeyCode(native_self, paramValue);
 
@@ -876,7 +876,7 @@ namespace UnityEngineProxy {
 
         public static void RectOffset_Set_Custom_PropLeft(object self, int paramValue)
         {
-            long native_self = GCHandledObjects.ObjectToGCHandle((object)self);
+            long native_self = GCHandledObjects.ObjectToGCHandle(self);
 
              PInvokeCalls.RectOffset_Set_Custom_PropLeft(native_self, paramValue);
 
@@ -886,7 +886,7 @@ namespace UnityEngineProxy {
 
         public static void RectOffset_Set_Custom_PropRight(object self, int paramValue)
         {
-            long native_self = GCHandledObjects.ObjectToGCHandle((object)self);
+            long native_self = GCHandledObjects.ObjectToGCHandle(self);
 
              PInvokeCalls.RectOffset_Set_Custom_PropRight(native_self, paramValue);
 
@@ -896,7 +896,7 @@ namespace UnityEngineProxy {
 
         public static void RectOffset_Set_Custom_PropTop(object self, int paramValue)
         {
-            long native_self = GCHandledObjects.ObjectToGCHandle((object)self);
+            long native_self = GCHandledObjects.ObjectToGCHandle(self);
 
              PInvokeCalls.RectOffset_Set_Custom_PropTop(native_self, paramValue);
 
@@ -906,7 +906,7 @@ namespace UnityEngineProxy {
 
         public static void RectOffset_Set_Custom_PropBottom(object self, int paramValue)
         {
-            long native_self = GCHandledObjects.ObjectToGCHandle((object)self);
+            long native_self = GCHandledObjects.ObjectToGCHandle(self);
 
              PInvokeCalls.RectOffset_Set_Custom_PropBottom(native_self, paramValue);
 
@@ -916,7 +916,7 @@ namespace UnityEngineProxy {
 
         public static void GUIStyle_Set_Custom_PropImagePosition(object self, int paramValue)
         {
-            long native_self = GCHandledObjects.ObjectToGCHandle((object)self);
+            long native_self = GCHandledObjects.ObjectToGCHandle(self);
 
              PInvokeCalls.GUIStyle_Set_Custom_PropImagePosition(native_self, paramValue);
 
@@ -926,7 +926,7 @@ namespace UnityEngineProxy {
 
         public static void GUIStyle_Set_Custom_PropAlignment(object self, int paramValue)
         {
-            long native_self = GCHandledObjects.ObjectToGCHandle((object)self);
+            long native_self = GCHandledObjects.ObjectToGCHandle(self);
 
              PInvokeCalls.GUIStyle_Set_Custom_PropAlignment(native_self, paramValue);
 
@@ -936,7 +936,7 @@ namespace UnityEngineProxy {
 
         public static void GUIStyle_Set_Custom_PropClipping(object self, int paramValue)
         {
-            long native_self = GCHandledObjects.ObjectToGCHandle((object)self);
+            long native_self = GCHandledObjects.ObjectToGCHandle(self);
 
              PInvokeCalls.GUIStyle_Set_Custom_PropClipping(native_self, paramValue);
 

@@ -118,7 +118,7 @@ namespace UnityEngineProxy
         {
             fixed (char* ptr = layerName)
             {
-                int ret = PInvokeCalls.LayerMask_CUSTOM_NameToLayer(new IntPtr((void*)ptr));
+                int ret = PInvokeCalls.LayerMask_CUSTOM_NameToLayer(new IntPtr(ptr));
                 return ret;
             }
         }
@@ -161,7 +161,7 @@ namespace UnityEngineProxy
         {
             fixed (char* ptr = name)
             {
-                int ret = PInvokeCalls.Shader_CUSTOM_PropertyToID(new IntPtr((void*)ptr));
+                int ret = PInvokeCalls.Shader_CUSTOM_PropertyToID(new IntPtr(ptr));
                 return ret;
             }
         }
@@ -194,7 +194,7 @@ namespace UnityEngineProxy
         {
             fixed (char* ptr = name)
             {
-                int ret = PInvokeCalls.SortingLayer_CUSTOM_GetLayerValueFromName(new IntPtr((void*)ptr));
+                int ret = PInvokeCalls.SortingLayer_CUSTOM_GetLayerValueFromName(new IntPtr(ptr));
                 return ret;
             }
         }
@@ -202,7 +202,7 @@ namespace UnityEngineProxy
         {
             fixed (char* ptr = name)
             {
-                int ret = PInvokeCalls.SortingLayer_CUSTOM_NameToID(new IntPtr((void*)ptr));
+                int ret = PInvokeCalls.SortingLayer_CUSTOM_NameToID(new IntPtr(ptr));
                 return ret;
             }
         }
@@ -220,7 +220,7 @@ namespace UnityEngineProxy
         {
             fixed (char* ptr = url)
             {
-                int ret = PInvokeCalls.Caching_CUSTOM_GetVersionFromCache(new IntPtr((void*)ptr));
+                int ret = PInvokeCalls.Caching_CUSTOM_GetVersionFromCache(new IntPtr(ptr));
                 return ret;
             }
         }
@@ -228,7 +228,7 @@ namespace UnityEngineProxy
         {
             fixed (char* ptr = version)
             {
-                int ret = PInvokeCalls.Application_CUSTOM_GetNumericUnityVersion(new IntPtr((void*)ptr));
+                int ret = PInvokeCalls.Application_CUSTOM_GetNumericUnityVersion(new IntPtr(ptr));
                 return ret;
             }
         }
@@ -331,7 +331,7 @@ namespace UnityEngineProxy
         {
             fixed (char* ptr = xml)
             {
-                int ret = PInvokeCalls.Toast_CUSTOM_CreateToastXml(new IntPtr((void*)ptr));
+                int ret = PInvokeCalls.Toast_CUSTOM_CreateToastXml(new IntPtr(ptr));
                 return ret;
             }
         }

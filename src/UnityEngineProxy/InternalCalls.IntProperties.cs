@@ -29,9 +29,9 @@ namespace UnityEngineProxy
       int a;
       unsafe
       {
-        fixed (char* chPtr = (string) layerName)
+        fixed (char* layerNamePtr = layerName)
         {
-          a = InternalCalls.PInvokeCalls.NavMesh_CUSTOM_GetNavMeshLayerFromName(new IntPtr((void*) chPtr));
+          a = InternalCalls.PInvokeCalls.NavMesh_CUSTOM_GetNavMeshLayerFromName(new IntPtr(layerNamePtr));
         }
       }
 
@@ -43,9 +43,9 @@ namespace UnityEngineProxy
       int a;
       unsafe
       {
-        fixed (char* chPtr = (string) areaName)
+        fixed (char* areaNamePtr = areaName)
         {
-          a = InternalCalls.PInvokeCalls.NavMesh_CUSTOM_GetAreaFromName(new IntPtr((void*) chPtr));
+          a = InternalCalls.PInvokeCalls.NavMesh_CUSTOM_GetAreaFromName(new IntPtr(areaNamePtr));
         }
       }
 
@@ -177,9 +177,9 @@ namespace UnityEngineProxy
       int a;
       unsafe
       {
-        fixed (char* chPtr = (string) deviceName)
+        fixed (char* deviceNamePtr = deviceName)
         {
-          a = InternalCalls.PInvokeCalls.Microphone_CUSTOM_GetPosition(new IntPtr((void*) chPtr));
+          a = InternalCalls.PInvokeCalls.Microphone_CUSTOM_GetPosition(new IntPtr(deviceNamePtr));
         }
       }
 
@@ -269,9 +269,9 @@ namespace UnityEngineProxy
       int a;
       unsafe
       {
-        fixed (char* chPtr = (string) name)
+        fixed (char* namePtr = name)
         {
-          a = InternalCalls.PInvokeCalls.Animator_CUSTOM_StringToHash(new IntPtr((void*) chPtr));
+          a = InternalCalls.PInvokeCalls.Animator_CUSTOM_StringToHash(new IntPtr(namePtr));
         }
       }
 
@@ -283,9 +283,9 @@ namespace UnityEngineProxy
       int a;
       unsafe
       {
-        fixed (char* chPtr = (string) name)
+        fixed (char* namePtr = name)
         {
-          a = InternalCalls.PInvokeCalls.AnimatorControllerPlayable_CUSTOM_StringToHash(new IntPtr((void*) chPtr));
+          a = InternalCalls.PInvokeCalls.AnimatorControllerPlayable_CUSTOM_StringToHash(new IntPtr(namePtr));
         }
       }
 

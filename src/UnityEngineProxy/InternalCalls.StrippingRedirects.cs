@@ -88,7 +88,7 @@ namespace UnityEngineProxy
         public static unsafe void GUIText_Set_Custom_PropText(object self, string paramValue)
         {
             fixed (char* ptr = paramValue)
-                PInvokeCalls.GUIText_Set_Custom_PropText((self != null) ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, new System.IntPtr((void*)ptr));
+                PInvokeCalls.GUIText_Set_Custom_PropText((self != null) ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, new System.IntPtr(ptr));
         }
 
         public static void GUIText_Set_Custom_PropMaterial(object self, object paramValue)
@@ -124,7 +124,7 @@ namespace UnityEngineProxy
         public static unsafe void TextMesh_Set_Custom_PropText(object self, string paramValue)
         {
             fixed (char* ptr = paramValue)
-                PInvokeCalls.TextMesh_Set_Custom_PropText((self != null) ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, new System.IntPtr((void*)ptr));
+                PInvokeCalls.TextMesh_Set_Custom_PropText((self != null) ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, new System.IntPtr(ptr));
         }
 
         public static void TextMesh_Set_Custom_PropFont(object self, object paramValue)
@@ -160,7 +160,7 @@ namespace UnityEngineProxy
         public static unsafe void Canvas_Set_Custom_PropSortingLayerName(object self, string paramValue)
         {
             fixed (char* ptr = paramValue)
-                PInvokeCalls.Canvas_Set_Custom_PropSortingLayerName((self != null) ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, new System.IntPtr((void*)ptr));
+                PInvokeCalls.Canvas_Set_Custom_PropSortingLayerName((self != null) ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, new System.IntPtr(ptr));
         }
 
         public static void CanvasRenderer_CUSTOM_INTERNAL_CALL_SetColor(object self, System.IntPtr color)
@@ -196,19 +196,19 @@ namespace UnityEngineProxy
         public static unsafe void Profiler_Set_Custom_PropLogFile(string paramValue)
         {
             fixed (char* ptr = paramValue)
-                PInvokeCalls.Profiler_Set_Custom_PropLogFile(new System.IntPtr((void*)ptr));
+                PInvokeCalls.Profiler_Set_Custom_PropLogFile(new System.IntPtr(ptr));
         }
 
         public static unsafe void Profiler_CUSTOM_AddFramesFromFile(string file)
         {
             fixed (char* ptr = file)
-                PInvokeCalls.Profiler_CUSTOM_AddFramesFromFile(new System.IntPtr((void*)ptr));
+                PInvokeCalls.Profiler_CUSTOM_AddFramesFromFile(new System.IntPtr(ptr));
         }
 
         public static unsafe void Profiler_CUSTOM_BeginSampleOnly(string name)
         {
             fixed (char* ptr = name)
-                PInvokeCalls.Profiler_CUSTOM_BeginSampleOnly(new System.IntPtr((void*)ptr));
+                PInvokeCalls.Profiler_CUSTOM_BeginSampleOnly(new System.IntPtr(ptr));
         }
 
         public static void RenderSettings_CUSTOM_INTERNAL_get_fogColor(System.IntPtr paramValue)
@@ -449,13 +449,13 @@ namespace UnityEngineProxy
         public static unsafe void Shader_CUSTOM_EnableKeyword(string keyword)
         {
             fixed (char* ptr = keyword)
-                PInvokeCalls.Shader_CUSTOM_EnableKeyword(new System.IntPtr((void*)ptr));
+                PInvokeCalls.Shader_CUSTOM_EnableKeyword(new System.IntPtr(ptr));
         }
 
         public static unsafe void Shader_CUSTOM_DisableKeyword(string keyword)
         {
             fixed (char* ptr = keyword)
-                PInvokeCalls.Shader_CUSTOM_DisableKeyword(new System.IntPtr((void*)ptr));
+                PInvokeCalls.Shader_CUSTOM_DisableKeyword(new System.IntPtr(ptr));
         }
 
         public static void ShaderVariantCollection_CUSTOM_Clear(object self)
@@ -481,13 +481,13 @@ namespace UnityEngineProxy
         public static unsafe void Application_CUSTOM_Internal_ExternalCall(string script)
         {
             fixed (char* ptr = script)
-                PInvokeCalls.Application_CUSTOM_Internal_ExternalCall(new System.IntPtr((void*)ptr));
+                PInvokeCalls.Application_CUSTOM_Internal_ExternalCall(new System.IntPtr(ptr));
         }
 
         public static unsafe void Application_CUSTOM_OpenURL(string url)
         {
             fixed (char* ptr = url)
-                PInvokeCalls.Application_CUSTOM_OpenURL(new System.IntPtr((void*)ptr));
+                PInvokeCalls.Application_CUSTOM_OpenURL(new System.IntPtr(ptr));
         }
 
         public static void Camera_CUSTOM_INTERNAL_CALL_ResetWorldToCameraMatrix(object self)
@@ -533,7 +533,7 @@ namespace UnityEngineProxy
         public static unsafe void Debug_CUSTOM_WriteLineToLogFile(string message)
         {
             fixed (char* ptr = message)
-                PInvokeCalls.Debug_CUSTOM_WriteLineToLogFile(new System.IntPtr((void*)ptr));
+                PInvokeCalls.Debug_CUSTOM_WriteLineToLogFile(new System.IntPtr(ptr));
         }
 
         public static void MonoBehaviour_CUSTOM_Internal_CancelInvokeAll(object self)

@@ -8,49 +8,49 @@ namespace UnityEngineProxy
     {
         public static object Application_CUSTOM_RequestUserAuthorization(int mode) 
         {
-            object objHandle = GCHandledObjects.GCHandleToObject((IntPtr)PInvokeCalls.Application_CUSTOM_RequestUserAuthorization(mode));
+            object objHandle = GCHandledObjects.GCHandleToObject(PInvokeCalls.Application_CUSTOM_RequestUserAuthorization(mode));
             return objHandle;
         }
 
         public static object GameObject_CUSTOM_CreatePrimitive(int type) 
         {
-            object objHandle = GCHandledObjects.GCHandleToObject((IntPtr)PInvokeCalls.GameObject_CUSTOM_CreatePrimitive(type));
+            object objHandle = GCHandledObjects.GCHandleToObject(PInvokeCalls.GameObject_CUSTOM_CreatePrimitive(type));
             return objHandle ;
         }
 
         public static object ParticleCollisionEvent_CUSTOM_InstanceIDToCollider(int instanceID) 
         {
-            object objHandle = GCHandledObjects.GCHandleToObject((IntPtr)PInvokeCalls.ParticleCollisionEvent_CUSTOM_InstanceIDToCollider(instanceID));
+            object objHandle = GCHandledObjects.GCHandleToObject(PInvokeCalls.ParticleCollisionEvent_CUSTOM_InstanceIDToCollider(instanceID));
             return objHandle;
         }
 
         public static object ContactPoint_CUSTOM_ColliderFromInstanceId(int instanceID) 
         {
-            object objHandle = GCHandledObjects.GCHandleToObject((IntPtr)PInvokeCalls.ContactPoint_CUSTOM_ColliderFromInstanceId(instanceID));
+            object objHandle = GCHandledObjects.GCHandleToObject(PInvokeCalls.ContactPoint_CUSTOM_ColliderFromInstanceId(instanceID));
             return objHandle;
         }
 
         public static object ClothSphereColliderPair_CUSTOM_SphereColliderFromInstanceID(int instanceID) 
         {
-            object objHandle = GCHandledObjects.GCHandleToObject((IntPtr)PInvokeCalls.ClothSphereColliderPair_CUSTOM_SphereColliderFromInstanceID(instanceID));
+            object objHandle = GCHandledObjects.GCHandleToObject(PInvokeCalls.ClothSphereColliderPair_CUSTOM_SphereColliderFromInstanceID(instanceID));
             return objHandle;
         }
 
         public static object AnimatorClipInfo_CUSTOM_ClipInstanceToScriptingObject(int instanceID) 
         {
-            object objHandle = GCHandledObjects.GCHandleToObject((IntPtr)PInvokeCalls.AnimatorClipInfo_CUSTOM_ClipInstanceToScriptingObject(instanceID));
+            object objHandle = GCHandledObjects.GCHandleToObject(PInvokeCalls.AnimatorClipInfo_CUSTOM_ClipInstanceToScriptingObject(instanceID));
             return objHandle;
         }
 
         public static object GUIUtility_CUSTOM_Internal_GetDefaultSkin(int skinMode)
         {
-            object objHandle = GCHandledObjects.GCHandleToObject((IntPtr)PInvokeCalls.GUIUtility_CUSTOM_Internal_GetDefaultSkin(skinMode));
+            object objHandle = GCHandledObjects.GCHandleToObject(PInvokeCalls.GUIUtility_CUSTOM_Internal_GetDefaultSkin(skinMode));
             return objHandle;
 		}
 
         public static object GUIUtility_CUSTOM_Internal_GetBuiltinSkin(int skin)
         {
-            object objHandle = GCHandledObjects.GCHandleToObject((IntPtr)PInvokeCalls.GUIUtility_CUSTOM_Internal_GetBuiltinSkin(skin));
+            object objHandle = GCHandledObjects.GCHandleToObject(PInvokeCalls.GUIUtility_CUSTOM_Internal_GetBuiltinSkin(skin));
             return objHandle;
 		}
 

@@ -39,7 +39,7 @@ namespace UnityEngineProxy
         {
             fixed (char* local = key)
             {
-                PInvokeCalls.PlayerPrefs_CUSTOM_DeleteKey(new IntPtr((void*)local));
+                PInvokeCalls.PlayerPrefs_CUSTOM_DeleteKey(new IntPtr(local));
             }
         }
 
@@ -47,7 +47,7 @@ namespace UnityEngineProxy
         {
             fixed (char* local = path)
             {
-                PInvokeCalls.File_CUSTOM_Delete(new IntPtr((void*)local));
+                PInvokeCalls.File_CUSTOM_Delete(new IntPtr(local));
             }
         }
 
@@ -55,7 +55,7 @@ namespace UnityEngineProxy
         {
             fixed (char* local = path)
             {
-                PInvokeCalls.Directory_CUSTOM_CreateDirectory(new IntPtr((void*)local));
+                PInvokeCalls.Directory_CUSTOM_CreateDirectory(new IntPtr(local));
             }
         }
 
@@ -63,7 +63,7 @@ namespace UnityEngineProxy
         {
             fixed (char* local = path)
             {
-                PInvokeCalls.Directory_CUSTOM_Delete(new IntPtr((void*)local));
+                PInvokeCalls.Directory_CUSTOM_Delete(new IntPtr(local));
             }
         }
 
@@ -71,7 +71,7 @@ namespace UnityEngineProxy
         {
             fixed (char* local = tileId)
             {
-                PInvokeCalls.Tile_CUSTOM_StopPeriodicUpdate(new IntPtr((void*)local));
+                PInvokeCalls.Tile_CUSTOM_StopPeriodicUpdate(new IntPtr(local));
             }
         }
 
@@ -79,7 +79,7 @@ namespace UnityEngineProxy
         {
             fixed (char* local = tileId)
             {
-                PInvokeCalls.Tile_CUSTOM_RemoveBadge(new IntPtr((void*)local));
+                PInvokeCalls.Tile_CUSTOM_RemoveBadge(new IntPtr(local));
             }
         }
 
@@ -87,7 +87,7 @@ namespace UnityEngineProxy
         {
             fixed (char* local = tileId)
             {
-                PInvokeCalls.Tile_CUSTOM_StopPeriodicBadgeUpdate(new IntPtr((void*)local));
+                PInvokeCalls.Tile_CUSTOM_StopPeriodicBadgeUpdate(new IntPtr(local));
             }
         }
 
@@ -95,7 +95,7 @@ namespace UnityEngineProxy
         {
             fixed (char* local = tileId)
             {
-                PInvokeCalls.Tile_CUSTOM_DeleteSecondary(new IntPtr((void*)local));
+                PInvokeCalls.Tile_CUSTOM_DeleteSecondary(new IntPtr(local));
             }
         }
 
@@ -103,7 +103,7 @@ namespace UnityEngineProxy
         {
             fixed (char* local = fileExtension)
             {
-                PInvokeCalls.Launcher_CUSTOM_InternalLaunchFileWithPicker(new IntPtr((void*)local));
+                PInvokeCalls.Launcher_CUSTOM_InternalLaunchFileWithPicker(new IntPtr(local));
             }
         }
 
@@ -111,7 +111,7 @@ namespace UnityEngineProxy
         {
             fixed (char* local = url)
             {
-                PInvokeCalls.UnityAdsInternal_CUSTOM_SetCampaignDataURL(new IntPtr((void*)local));
+                PInvokeCalls.UnityAdsInternal_CUSTOM_SetCampaignDataURL(new IntPtr(local));
             }
         }
 
@@ -243,7 +243,7 @@ namespace UnityEngineProxy
         {
             fixed (char* local = deviceName)
             {
-                PInvokeCalls.Microphone_CUSTOM_End(new IntPtr((void*)local));
+                PInvokeCalls.Microphone_CUSTOM_End(new IntPtr(local));
             }
         }
 
@@ -415,7 +415,7 @@ namespace UnityEngineProxy
         {
             fixed (char* local = paramValue)
             {
-                PInvokeCalls.GUI_CUSTOM_Internal_SetTooltip(new IntPtr((void*)local));
+                PInvokeCalls.GUI_CUSTOM_Internal_SetTooltip(new IntPtr(local));
             }
         }
 
@@ -423,7 +423,7 @@ namespace UnityEngineProxy
         {
             fixed (char* local = name)
             {
-                PInvokeCalls.GUI_CUSTOM_SetNextControlName(new IntPtr((void*)local));
+                PInvokeCalls.GUI_CUSTOM_SetNextControlName(new IntPtr(local));
             }
         }
 
@@ -431,7 +431,7 @@ namespace UnityEngineProxy
         {
             fixed (char* local = name)
             {
-                PInvokeCalls.GUI_CUSTOM_FocusControl(new IntPtr((void*)local));
+                PInvokeCalls.GUI_CUSTOM_FocusControl(new IntPtr(local));
             }
         }
 
@@ -448,7 +448,7 @@ namespace UnityEngineProxy
         {
             fixed (char* local = paramValue)
             {
-                PInvokeCalls.GUIUtility_Set_Custom_PropSystemCopyBuffer(new IntPtr((void*)local));
+                PInvokeCalls.GUIUtility_Set_Custom_PropSystemCopyBuffer(new IntPtr(local));
             }
         }
 
@@ -495,7 +495,7 @@ namespace UnityEngineProxy
         {
             fixed (char* local = paramValue)
             {
-                PInvokeCalls.UnityAnalyticsManager_Set_Custom_PropTestEventUrl(new IntPtr((void*)local));
+                PInvokeCalls.UnityAnalyticsManager_Set_Custom_PropTestEventUrl(new IntPtr(local));
             }
         }
 
@@ -503,7 +503,7 @@ namespace UnityEngineProxy
         {
             fixed (char* local = paramValue)
             {
-                PInvokeCalls.UnityAnalyticsManager_Set_Custom_PropTestConfigUrl(new IntPtr((void*)local));
+                PInvokeCalls.UnityAnalyticsManager_Set_Custom_PropTestConfigUrl(new IntPtr(local));
             }
         }
 
