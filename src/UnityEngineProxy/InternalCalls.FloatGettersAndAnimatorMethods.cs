@@ -124,30 +124,26 @@ namespace UnityEngineProxy
 
         public static System.Int32 Mesh_CUSTOM_GetTopology(System.Object self, System.Int32 submesh)
         {
-            Int32 __result = PInvokeCalls.Mesh_CUSTOM_GetTopology(self == null ? System.IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, submesh);
-            return __result;
+            return PInvokeCalls.Mesh_CUSTOM_GetTopology(self == null ? System.IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, submesh);
         }
 
         public static unsafe System.Int32 PlayerPrefs_CUSTOM_GetInt(System.String key, System.Int32 defaultValue)
         {
             fixed (Char* key_native = key)
             {
-                Int32 __result = PInvokeCalls.PlayerPrefs_CUSTOM_GetInt(new System.IntPtr(key_native), defaultValue);
-                return __result;
+                return PInvokeCalls.PlayerPrefs_CUSTOM_GetInt(new System.IntPtr(key_native), defaultValue);
             }
 
         }
 
         public static System.Int32 Animator_CUSTOM_GetIntegerID(System.Object self, System.Int32 id)
         {
-            Int32 __result = PInvokeCalls.Animator_CUSTOM_GetIntegerID(self == null ? System.IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, id);
-            return __result;
+            return PInvokeCalls.Animator_CUSTOM_GetIntegerID(self == null ? System.IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, id);
         }
 
         public static System.Int32 TerrainData_CUSTOM_GetAdjustedSize(System.Object self, System.Int32 size)
         {
-            Int32 __result = PInvokeCalls.TerrainData_CUSTOM_GetAdjustedSize(self == null ? System.IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, size);
-            return __result;
+            return PInvokeCalls.TerrainData_CUSTOM_GetAdjustedSize(self == null ? System.IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, size);
         }
 
         public static void Mesh_CUSTOM_CombineMeshes(System.Object self, System.Object combine, System.Boolean mergeSubMeshes, System.Boolean useMatrices)
@@ -157,44 +153,38 @@ namespace UnityEngineProxy
 
         public static System.Object Mesh_CUSTOM_GetBlendShapeName(System.Object self, System.Int32 index)
         {
-            System.Object __result = PInvokeCalls.Mesh_CUSTOM_GetBlendShapeName(self == null ? System.IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, index);
-            return __result == null ? "" : __result;
+            return PInvokeCalls.Mesh_CUSTOM_GetBlendShapeName(self == null ? System.IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, index) ?? "";
         }
 
         public static System.Object Animator_CUSTOM_GetLayerName(System.Object self, System.Int32 layerIndex)
         {
-            System.Object __result = PInvokeCalls.Animator_CUSTOM_GetLayerName(self == null ? System.IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, layerIndex);
-            return __result == null ? "" : __result;
+            return PInvokeCalls.Animator_CUSTOM_GetLayerName(self == null ? System.IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, layerIndex) ?? "";
         }
 
         public static System.Object Animator_CUSTOM_ResolveHash(System.Object self, System.Int32 hash)
         {
-            System.Object __result = PInvokeCalls.Animator_CUSTOM_ResolveHash(self == null ? System.IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, hash);
-            return __result == null ? "" : __result;
+            return PInvokeCalls.Animator_CUSTOM_ResolveHash(self == null ? System.IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, hash) ?? "";
         }
 
         public static unsafe System.Int32 Mesh_CUSTOM_GetBlendShapeIndex(System.Object self, System.String blendShapeName)
         {
             fixed (Char* blendShapeName_native = blendShapeName)
             {
-                Int32 __result = PInvokeCalls.Mesh_CUSTOM_GetBlendShapeIndex(self == null ? System.IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, new System.IntPtr(blendShapeName_native));
-                return __result;
+                return PInvokeCalls.Mesh_CUSTOM_GetBlendShapeIndex(self == null ? System.IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, new System.IntPtr(blendShapeName_native));
             }
 
         }
 
         public static System.Int32 ReflectionProbe_CUSTOM_RenderProbe(System.Object self, System.Object targetTexture)
         {
-            Int32 __result = PInvokeCalls.ReflectionProbe_CUSTOM_RenderProbe(self == null ? System.IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, targetTexture == null ? System.IntPtr.Zero : ((UnityEngine.Object)targetTexture).m_CachedPtr);
-            return __result;
+            return PInvokeCalls.ReflectionProbe_CUSTOM_RenderProbe(self == null ? System.IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, targetTexture == null ? System.IntPtr.Zero : ((UnityEngine.Object)targetTexture).m_CachedPtr);
         }
 
         public static unsafe System.Int32 ComputeShader_CUSTOM_FindKernel(System.Object self, System.String name)
         {
             fixed (Char* name_native = name)
             {
-                Int32 __result = PInvokeCalls.ComputeShader_CUSTOM_FindKernel(self == null ? System.IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, new System.IntPtr(name_native));
-                return __result;
+                return PInvokeCalls.ComputeShader_CUSTOM_FindKernel(self == null ? System.IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, new System.IntPtr(name_native));
             }
 
         }
@@ -203,24 +193,21 @@ namespace UnityEngineProxy
         {
             fixed (Char* image_native = image, text_native = text)
             {
-                Int32 __result = PInvokeCalls.Toast_CUSTOM_CreateToastImageAndText(new System.IntPtr(image_native), new System.IntPtr(text_native));
-                return __result;
+                return PInvokeCalls.Toast_CUSTOM_CreateToastImageAndText(new System.IntPtr(image_native), new System.IntPtr(text_native));
             }
 
         }
 
         public static System.Int32 CharacterController_CUSTOM_INTERNAL_CALL_Move(System.Object self, System.IntPtr motion)
         {
-            Int32 __result = PInvokeCalls.CharacterController_CUSTOM_INTERNAL_CALL_Move(self == null ? System.IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, motion);
-            return __result;
+            return PInvokeCalls.CharacterController_CUSTOM_INTERNAL_CALL_Move(self == null ? System.IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, motion);
         }
 
         public static unsafe System.Int32 Animator_CUSTOM_GetLayerIndex(System.Object self, System.String layerName)
         {
             fixed (Char* layerName_native = layerName)
             {
-                Int32 __result = PInvokeCalls.Animator_CUSTOM_GetLayerIndex(self == null ? System.IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, new System.IntPtr(layerName_native));
-                return __result;
+                return PInvokeCalls.Animator_CUSTOM_GetLayerIndex(self == null ? System.IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, new System.IntPtr(layerName_native));
             }
 
         }
@@ -229,8 +216,7 @@ namespace UnityEngineProxy
         {
             fixed (Char* name_native = name)
             {
-                Int32 __result = PInvokeCalls.Animator_CUSTOM_GetIntegerString(self == null ? System.IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, new System.IntPtr(name_native));
-                return __result;
+                return PInvokeCalls.Animator_CUSTOM_GetIntegerString(self == null ? System.IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, new System.IntPtr(name_native));
             }
 
         }
@@ -257,62 +243,52 @@ namespace UnityEngineProxy
 
         public static System.Single SkinnedMeshRenderer_CUSTOM_GetBlendShapeWeight(System.Object self, System.Int32 index)
         {
-            Single __result = PInvokeCalls.SkinnedMeshRenderer_CUSTOM_GetBlendShapeWeight(self == null ? System.IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, index);
-            return __result;
+            return PInvokeCalls.SkinnedMeshRenderer_CUSTOM_GetBlendShapeWeight(self == null ? System.IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, index);
         }
 
         public static System.Single Material_CUSTOM_GetFloat(System.Object self, System.Int32 nameID)
         {
-            Single __result = PInvokeCalls.Material_CUSTOM_GetFloat(self == null ? System.IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, nameID);
-            return __result;
+            return PInvokeCalls.Material_CUSTOM_GetFloat(self == null ? System.IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, nameID);
         }
 
         public static System.Single NavMeshAgent_CUSTOM_GetLayerCost(System.Object self, System.Int32 layer)
         {
-            Single __result = PInvokeCalls.NavMeshAgent_CUSTOM_GetLayerCost(self == null ? System.IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, layer);
-            return __result;
+            return PInvokeCalls.NavMeshAgent_CUSTOM_GetLayerCost(self == null ? System.IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, layer);
         }
 
         public static System.Single NavMeshAgent_CUSTOM_GetAreaCost(System.Object self, System.Int32 areaIndex)
         {
-            Single __result = PInvokeCalls.NavMeshAgent_CUSTOM_GetAreaCost(self == null ? System.IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, areaIndex);
-            return __result;
+            return PInvokeCalls.NavMeshAgent_CUSTOM_GetAreaCost(self == null ? System.IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, areaIndex);
         }
 
         public static System.Single Animator_CUSTOM_GetIKPositionWeightInternal(System.Object self, System.Int32 goal)
         {
-            Single __result = PInvokeCalls.Animator_CUSTOM_GetIKPositionWeightInternal(self == null ? System.IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, goal);
-            return __result;
+            return PInvokeCalls.Animator_CUSTOM_GetIKPositionWeightInternal(self == null ? System.IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, goal);
         }
 
         public static System.Single Animator_CUSTOM_GetIKRotationWeightInternal(System.Object self, System.Int32 goal)
         {
-            Single __result = PInvokeCalls.Animator_CUSTOM_GetIKRotationWeightInternal(self == null ? System.IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, goal);
-            return __result;
+            return PInvokeCalls.Animator_CUSTOM_GetIKRotationWeightInternal(self == null ? System.IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, goal);
         }
 
         public static System.Single Animator_CUSTOM_GetHintWeightPositionInternal(System.Object self, System.Int32 hint)
         {
-            Single __result = PInvokeCalls.Animator_CUSTOM_GetHintWeightPositionInternal(self == null ? System.IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, hint);
-            return __result;
+            return PInvokeCalls.Animator_CUSTOM_GetHintWeightPositionInternal(self == null ? System.IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, hint);
         }
 
         public static System.Single Animator_CUSTOM_GetLayerWeight(System.Object self, System.Int32 layerIndex)
         {
-            Single __result = PInvokeCalls.Animator_CUSTOM_GetLayerWeight(self == null ? System.IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, layerIndex);
-            return __result;
+            return PInvokeCalls.Animator_CUSTOM_GetLayerWeight(self == null ? System.IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, layerIndex);
         }
 
         public static System.Single Animator_CUSTOM_GetFloatID(System.Object self, System.Int32 id)
         {
-            Single __result = PInvokeCalls.Animator_CUSTOM_GetFloatID(self == null ? System.IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, id);
-            return __result;
+            return PInvokeCalls.Animator_CUSTOM_GetFloatID(self == null ? System.IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, id);
         }
 
         public static System.Single Avatar_CUSTOM_GetAxisLength(System.Object self, System.Int32 humanId)
         {
-            Single __result = PInvokeCalls.Avatar_CUSTOM_GetAxisLength(self == null ? System.IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, humanId);
-            return __result;
+            return PInvokeCalls.Avatar_CUSTOM_GetAxisLength(self == null ? System.IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, humanId);
         }
 
         public static void SkinnedMeshRenderer_CUSTOM_SetBlendShapeWeight(System.Object self, System.Int32 index, System.Single paramValue)
@@ -372,176 +348,148 @@ namespace UnityEngineProxy
 
         public static System.Single LensFlare_Get_Custom_PropBrightness(System.Object self)
         {
-            Single __result = PInvokeCalls.LensFlare_Get_Custom_PropBrightness(self == null ? System.IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr);
-            return __result;
+            return PInvokeCalls.LensFlare_Get_Custom_PropBrightness(self == null ? System.IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr);
         }
 
         public static System.Single LensFlare_Get_Custom_PropFadeSpeed(System.Object self)
         {
-            Single __result = PInvokeCalls.LensFlare_Get_Custom_PropFadeSpeed(self == null ? System.IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr);
-            return __result;
+            return PInvokeCalls.LensFlare_Get_Custom_PropFadeSpeed(self == null ? System.IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr);
         }
 
         public static System.Single Projector_Get_Custom_PropNearClipPlane(System.Object self)
         {
-            Single __result = PInvokeCalls.Projector_Get_Custom_PropNearClipPlane(self == null ? System.IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr);
-            return __result;
+            return PInvokeCalls.Projector_Get_Custom_PropNearClipPlane(self == null ? System.IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr);
         }
 
         public static System.Single Projector_Get_Custom_PropFarClipPlane(System.Object self)
         {
-            Single __result = PInvokeCalls.Projector_Get_Custom_PropFarClipPlane(self == null ? System.IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr);
-            return __result;
+            return PInvokeCalls.Projector_Get_Custom_PropFarClipPlane(self == null ? System.IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr);
         }
 
         public static System.Single Projector_Get_Custom_PropFieldOfView(System.Object self)
         {
-            Single __result = PInvokeCalls.Projector_Get_Custom_PropFieldOfView(self == null ? System.IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr);
-            return __result;
+            return PInvokeCalls.Projector_Get_Custom_PropFieldOfView(self == null ? System.IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr);
         }
 
         public static System.Single Projector_Get_Custom_PropAspectRatio(System.Object self)
         {
-            Single __result = PInvokeCalls.Projector_Get_Custom_PropAspectRatio(self == null ? System.IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr);
-            return __result;
+            return PInvokeCalls.Projector_Get_Custom_PropAspectRatio(self == null ? System.IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr);
         }
 
         public static System.Single Projector_Get_Custom_PropOrthographicSize(System.Object self)
         {
-            Single __result = PInvokeCalls.Projector_Get_Custom_PropOrthographicSize(self == null ? System.IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr);
-            return __result;
+            return PInvokeCalls.Projector_Get_Custom_PropOrthographicSize(self == null ? System.IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr);
         }
 
         public static System.Single TrailRenderer_Get_Custom_PropTime(System.Object self)
         {
-            Single __result = PInvokeCalls.TrailRenderer_Get_Custom_PropTime(self == null ? System.IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr);
-            return __result;
+            return PInvokeCalls.TrailRenderer_Get_Custom_PropTime(self == null ? System.IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr);
         }
 
         public static System.Single TrailRenderer_Get_Custom_PropStartWidth(System.Object self)
         {
-            Single __result = PInvokeCalls.TrailRenderer_Get_Custom_PropStartWidth(self == null ? System.IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr);
-            return __result;
+            return PInvokeCalls.TrailRenderer_Get_Custom_PropStartWidth(self == null ? System.IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr);
         }
 
         public static System.Single TrailRenderer_Get_Custom_PropEndWidth(System.Object self)
         {
-            Single __result = PInvokeCalls.TrailRenderer_Get_Custom_PropEndWidth(self == null ? System.IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr);
-            return __result;
+            return PInvokeCalls.TrailRenderer_Get_Custom_PropEndWidth(self == null ? System.IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr);
         }
 
         public static System.Single Texture_Get_Custom_PropMipMapBias(System.Object self)
         {
-            Single __result = PInvokeCalls.Texture_Get_Custom_PropMipMapBias(self == null ? System.IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr);
-            return __result;
+            return PInvokeCalls.Texture_Get_Custom_PropMipMapBias(self == null ? System.IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr);
         }
 
         public static System.Single ReflectionProbe_Get_Custom_PropNearClipPlane(System.Object self)
         {
-            Single __result = PInvokeCalls.ReflectionProbe_Get_Custom_PropNearClipPlane(self == null ? System.IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr);
-            return __result;
+            return PInvokeCalls.ReflectionProbe_Get_Custom_PropNearClipPlane(self == null ? System.IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr);
         }
 
         public static System.Single ReflectionProbe_Get_Custom_PropFarClipPlane(System.Object self)
         {
-            Single __result = PInvokeCalls.ReflectionProbe_Get_Custom_PropFarClipPlane(self == null ? System.IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr);
-            return __result;
+            return PInvokeCalls.ReflectionProbe_Get_Custom_PropFarClipPlane(self == null ? System.IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr);
         }
 
         public static System.Single ReflectionProbe_Get_Custom_PropShadowDistance(System.Object self)
         {
-            Single __result = PInvokeCalls.ReflectionProbe_Get_Custom_PropShadowDistance(self == null ? System.IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr);
-            return __result;
+            return PInvokeCalls.ReflectionProbe_Get_Custom_PropShadowDistance(self == null ? System.IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr);
         }
 
         public static System.Single ReflectionProbe_Get_Custom_PropIntensity(System.Object self)
         {
-            Single __result = PInvokeCalls.ReflectionProbe_Get_Custom_PropIntensity(self == null ? System.IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr);
-            return __result;
+            return PInvokeCalls.ReflectionProbe_Get_Custom_PropIntensity(self == null ? System.IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr);
         }
 
         public static System.Single ReflectionProbe_Get_Custom_PropBlendDistance(System.Object self)
         {
-            Single __result = PInvokeCalls.ReflectionProbe_Get_Custom_PropBlendDistance(self == null ? System.IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr);
-            return __result;
+            return PInvokeCalls.ReflectionProbe_Get_Custom_PropBlendDistance(self == null ? System.IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr);
         }
 
         public static System.Single LODGroup_Get_Custom_PropSize(System.Object self)
         {
-            Single __result = PInvokeCalls.LODGroup_Get_Custom_PropSize(self == null ? System.IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr);
-            return __result;
+            return PInvokeCalls.LODGroup_Get_Custom_PropSize(self == null ? System.IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr);
         }
 
         public static System.Single Sprite_Get_Custom_PropPixelsPerUnit(System.Object self)
         {
-            Single __result = PInvokeCalls.Sprite_Get_Custom_PropPixelsPerUnit(self == null ? System.IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr);
-            return __result;
+            return PInvokeCalls.Sprite_Get_Custom_PropPixelsPerUnit(self == null ? System.IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr);
         }
 
         public static unsafe System.Single Application_CUSTOM_GetStreamProgressForLevelByName(System.String levelName)
         {
             fixed (Char* levelName_native = levelName)
             {
-                Single __result = PInvokeCalls.Application_CUSTOM_GetStreamProgressForLevelByName(new System.IntPtr(levelName_native));
-                return __result;
+                return PInvokeCalls.Application_CUSTOM_GetStreamProgressForLevelByName(new System.IntPtr(levelName_native));
             }
 
         }
 
         public static System.Single Camera_Get_Custom_PropFieldOfView(System.Object self)
         {
-            Single __result = PInvokeCalls.Camera_Get_Custom_PropFieldOfView(self == null ? System.IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr);
-            return __result;
+            return PInvokeCalls.Camera_Get_Custom_PropFieldOfView(self == null ? System.IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr);
         }
 
         public static System.Single Camera_Get_Custom_PropNearClipPlane(System.Object self)
         {
-            Single __result = PInvokeCalls.Camera_Get_Custom_PropNearClipPlane(self == null ? System.IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr);
-            return __result;
+            return PInvokeCalls.Camera_Get_Custom_PropNearClipPlane(self == null ? System.IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr);
         }
 
         public static System.Single Camera_Get_Custom_PropFarClipPlane(System.Object self)
         {
-            Single __result = PInvokeCalls.Camera_Get_Custom_PropFarClipPlane(self == null ? System.IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr);
-            return __result;
+            return PInvokeCalls.Camera_Get_Custom_PropFarClipPlane(self == null ? System.IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr);
         }
 
         public static System.Single Camera_Get_Custom_PropOrthographicSize(System.Object self)
         {
-            Single __result = PInvokeCalls.Camera_Get_Custom_PropOrthographicSize(self == null ? System.IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr);
-            return __result;
+            return PInvokeCalls.Camera_Get_Custom_PropOrthographicSize(self == null ? System.IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr);
         }
 
         public static System.Single Camera_Get_Custom_PropDepth(System.Object self)
         {
-            Single __result = PInvokeCalls.Camera_Get_Custom_PropDepth(self == null ? System.IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr);
-            return __result;
+            return PInvokeCalls.Camera_Get_Custom_PropDepth(self == null ? System.IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr);
         }
 
         public static System.Single Camera_Get_Custom_PropAspect(System.Object self)
         {
-            Single __result = PInvokeCalls.Camera_Get_Custom_PropAspect(self == null ? System.IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr);
-            return __result;
+            return PInvokeCalls.Camera_Get_Custom_PropAspect(self == null ? System.IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr);
         }
 
         public static System.Single Camera_Get_Custom_PropStereoSeparation(System.Object self)
         {
-            Single __result = PInvokeCalls.Camera_Get_Custom_PropStereoSeparation(self == null ? System.IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr);
-            return __result;
+            return PInvokeCalls.Camera_Get_Custom_PropStereoSeparation(self == null ? System.IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr);
         }
 
         public static System.Single Camera_Get_Custom_PropStereoConvergence(System.Object self)
         {
-            Single __result = PInvokeCalls.Camera_Get_Custom_PropStereoConvergence(self == null ? System.IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr);
-            return __result;
+            return PInvokeCalls.Camera_Get_Custom_PropStereoConvergence(self == null ? System.IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr);
         }
 
         public static unsafe System.Single Input_CUSTOM_GetAxis(System.String axisName)
         {
             fixed (Char* axisName_native = axisName)
             {
-                Single __result = PInvokeCalls.Input_CUSTOM_GetAxis(new System.IntPtr(axisName_native));
-                return __result;
+                return PInvokeCalls.Input_CUSTOM_GetAxis(new System.IntPtr(axisName_native));
             }
 
         }
@@ -550,40 +498,34 @@ namespace UnityEngineProxy
         {
             fixed (Char* axisName_native = axisName)
             {
-                Single __result = PInvokeCalls.Input_CUSTOM_GetAxisRaw(new System.IntPtr(axisName_native));
-                return __result;
+                return PInvokeCalls.Input_CUSTOM_GetAxisRaw(new System.IntPtr(axisName_native));
             }
 
         }
 
         public static System.Single Light_Get_Custom_PropIntensity(System.Object self)
         {
-            Single __result = PInvokeCalls.Light_Get_Custom_PropIntensity(self == null ? System.IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr);
-            return __result;
+            return PInvokeCalls.Light_Get_Custom_PropIntensity(self == null ? System.IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr);
         }
 
         public static System.Single Light_Get_Custom_PropBounceIntensity(System.Object self)
         {
-            Single __result = PInvokeCalls.Light_Get_Custom_PropBounceIntensity(self == null ? System.IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr);
-            return __result;
+            return PInvokeCalls.Light_Get_Custom_PropBounceIntensity(self == null ? System.IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr);
         }
 
         public static System.Single Light_Get_Custom_PropShadowStrength(System.Object self)
         {
-            Single __result = PInvokeCalls.Light_Get_Custom_PropShadowStrength(self == null ? System.IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr);
-            return __result;
+            return PInvokeCalls.Light_Get_Custom_PropShadowStrength(self == null ? System.IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr);
         }
 
         public static System.Single Light_Get_Custom_PropShadowBias(System.Object self)
         {
-            Single __result = PInvokeCalls.Light_Get_Custom_PropShadowBias(self == null ? System.IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr);
-            return __result;
+            return PInvokeCalls.Light_Get_Custom_PropShadowBias(self == null ? System.IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr);
         }
 
         public static System.Single Light_Get_Custom_PropShadowNormalBias(System.Object self)
         {
-            Single __result = PInvokeCalls.Light_Get_Custom_PropShadowNormalBias(self == null ? System.IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr);
-            return __result;
+            return PInvokeCalls.Light_Get_Custom_PropShadowNormalBias(self == null ? System.IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr);
         }
     }
 }

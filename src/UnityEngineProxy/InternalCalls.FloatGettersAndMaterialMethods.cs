@@ -9,236 +9,197 @@ namespace UnityEngineProxy
 	{
 		public static float WebCamTexture_Get_Custom_PropRequestedFPS(object self)
 		{
-			float num = PInvokeCalls.WebCamTexture_Get_Custom_PropRequestedFPS((self == null) ? IntPtr.Zero : ((Object)self).m_CachedPtr);
-			return num;
+			return PInvokeCalls.WebCamTexture_Get_Custom_PropRequestedFPS((self == null) ? IntPtr.Zero : ((Object)self).m_CachedPtr);
 		}
 
 		public static float AnimationClip_Get_Custom_PropLength(object self)
 		{
-			float num = PInvokeCalls.AnimationClip_Get_Custom_PropLength((self == null) ? IntPtr.Zero : ((Object)self).m_CachedPtr);
-			return num;
+			return PInvokeCalls.AnimationClip_Get_Custom_PropLength((self == null) ? IntPtr.Zero : ((Object)self).m_CachedPtr);
 		}
 
 		public static float AnimationClip_Get_Custom_PropStartTime(object self)
 		{
-			float num = PInvokeCalls.AnimationClip_Get_Custom_PropStartTime((self == null) ? IntPtr.Zero : ((Object)self).m_CachedPtr);
-			return num;
+			return PInvokeCalls.AnimationClip_Get_Custom_PropStartTime((self == null) ? IntPtr.Zero : ((Object)self).m_CachedPtr);
 		}
 
 		public static float AnimationClip_Get_Custom_PropStopTime(object self)
 		{
-			float num = PInvokeCalls.AnimationClip_Get_Custom_PropStopTime((self == null) ? IntPtr.Zero : ((Object)self).m_CachedPtr);
-			return num;
+			return PInvokeCalls.AnimationClip_Get_Custom_PropStopTime((self == null) ? IntPtr.Zero : ((Object)self).m_CachedPtr);
 		}
 
 		public static float AnimationClip_Get_Custom_PropFrameRate(object self)
 		{
-			float num = PInvokeCalls.AnimationClip_Get_Custom_PropFrameRate((self == null) ? IntPtr.Zero : ((Object)self).m_CachedPtr);
-			return num;
+			return PInvokeCalls.AnimationClip_Get_Custom_PropFrameRate((self == null) ? IntPtr.Zero : ((Object)self).m_CachedPtr);
 		}
 
 		public static float Animator_Get_Custom_PropHumanScale(object self)
 		{
-			float num = PInvokeCalls.Animator_Get_Custom_PropHumanScale((self == null) ? IntPtr.Zero : ((Object)self).m_CachedPtr);
-			return num;
+			return PInvokeCalls.Animator_Get_Custom_PropHumanScale((self == null) ? IntPtr.Zero : ((Object)self).m_CachedPtr);
 		}
 
 		public static float Animator_Get_Custom_PropGravityWeight(object self)
 		{
-			float num = PInvokeCalls.Animator_Get_Custom_PropGravityWeight((self == null) ? IntPtr.Zero : ((Object)self).m_CachedPtr);
-			return num;
+			return PInvokeCalls.Animator_Get_Custom_PropGravityWeight((self == null) ? IntPtr.Zero : ((Object)self).m_CachedPtr);
 		}
 
 		public static float Animator_Get_Custom_PropFeetPivotActive(object self)
 		{
-			float num = PInvokeCalls.Animator_Get_Custom_PropFeetPivotActive((self == null) ? IntPtr.Zero : ((Object)self).m_CachedPtr);
-			return num;
+			return PInvokeCalls.Animator_Get_Custom_PropFeetPivotActive((self == null) ? IntPtr.Zero : ((Object)self).m_CachedPtr);
 		}
 
 		public static float Animator_Get_Custom_PropPivotWeight(object self)
 		{
-			float num = PInvokeCalls.Animator_Get_Custom_PropPivotWeight((self == null) ? IntPtr.Zero : ((Object)self).m_CachedPtr);
-			return num;
+			return PInvokeCalls.Animator_Get_Custom_PropPivotWeight((self == null) ? IntPtr.Zero : ((Object)self).m_CachedPtr);
 		}
 
 		public static float Animator_Get_Custom_PropSpeed(object self)
 		{
-			float num = PInvokeCalls.Animator_Get_Custom_PropSpeed((self == null) ? IntPtr.Zero : ((Object)self).m_CachedPtr);
-			return num;
+			return PInvokeCalls.Animator_Get_Custom_PropSpeed((self == null) ? IntPtr.Zero : ((Object)self).m_CachedPtr);
 		}
 
 		public static float Animator_Get_Custom_PropPlaybackTime(object self)
 		{
-			float num = PInvokeCalls.Animator_Get_Custom_PropPlaybackTime((self == null) ? IntPtr.Zero : ((Object)self).m_CachedPtr);
-			return num;
+			return PInvokeCalls.Animator_Get_Custom_PropPlaybackTime((self == null) ? IntPtr.Zero : ((Object)self).m_CachedPtr);
 		}
 
 		public static float Animator_Get_Custom_PropRecorderStartTime(object self)
 		{
-			float num = PInvokeCalls.Animator_Get_Custom_PropRecorderStartTime((self == null) ? IntPtr.Zero : ((Object)self).m_CachedPtr);
-			return num;
+			return PInvokeCalls.Animator_Get_Custom_PropRecorderStartTime((self == null) ? IntPtr.Zero : ((Object)self).m_CachedPtr);
 		}
 
 		public static float Animator_Get_Custom_PropRecorderStopTime(object self)
 		{
-			float num = PInvokeCalls.Animator_Get_Custom_PropRecorderStopTime((self == null) ? IntPtr.Zero : ((Object)self).m_CachedPtr);
-			return num;
+			return PInvokeCalls.Animator_Get_Custom_PropRecorderStopTime((self == null) ? IntPtr.Zero : ((Object)self).m_CachedPtr);
 		}
 
 		public static float Animator_Get_Custom_PropLeftFeetBottomHeight(object self)
 		{
-			float num = PInvokeCalls.Animator_Get_Custom_PropLeftFeetBottomHeight((self == null) ? IntPtr.Zero : ((Object)self).m_CachedPtr);
-			return num;
+			return PInvokeCalls.Animator_Get_Custom_PropLeftFeetBottomHeight((self == null) ? IntPtr.Zero : ((Object)self).m_CachedPtr);
 		}
 
 		public static float Animator_Get_Custom_PropRightFeetBottomHeight(object self)
 		{
-			float num = PInvokeCalls.Animator_Get_Custom_PropRightFeetBottomHeight((self == null) ? IntPtr.Zero : ((Object)self).m_CachedPtr);
-			return num;
+			return PInvokeCalls.Animator_Get_Custom_PropRightFeetBottomHeight((self == null) ? IntPtr.Zero : ((Object)self).m_CachedPtr);
 		}
 
 		public static float TerrainData_Get_Custom_PropThickness(object self)
 		{
-			float num = PInvokeCalls.TerrainData_Get_Custom_PropThickness((self == null) ? IntPtr.Zero : ((Object)self).m_CachedPtr);
-			return num;
+			return PInvokeCalls.TerrainData_Get_Custom_PropThickness((self == null) ? IntPtr.Zero : ((Object)self).m_CachedPtr);
 		}
 
 		public static float TerrainData_Get_Custom_PropWavingGrassStrength(object self)
 		{
-			float num = PInvokeCalls.TerrainData_Get_Custom_PropWavingGrassStrength((self == null) ? IntPtr.Zero : ((Object)self).m_CachedPtr);
-			return num;
+			return PInvokeCalls.TerrainData_Get_Custom_PropWavingGrassStrength((self == null) ? IntPtr.Zero : ((Object)self).m_CachedPtr);
 		}
 
 		public static float TerrainData_Get_Custom_PropWavingGrassAmount(object self)
 		{
-			float num = PInvokeCalls.TerrainData_Get_Custom_PropWavingGrassAmount((self == null) ? IntPtr.Zero : ((Object)self).m_CachedPtr);
-			return num;
+			return PInvokeCalls.TerrainData_Get_Custom_PropWavingGrassAmount((self == null) ? IntPtr.Zero : ((Object)self).m_CachedPtr);
 		}
 
 		public static float TerrainData_Get_Custom_PropWavingGrassSpeed(object self)
 		{
-			float num = PInvokeCalls.TerrainData_Get_Custom_PropWavingGrassSpeed((self == null) ? IntPtr.Zero : ((Object)self).m_CachedPtr);
-			return num;
+			return PInvokeCalls.TerrainData_Get_Custom_PropWavingGrassSpeed((self == null) ? IntPtr.Zero : ((Object)self).m_CachedPtr);
 		}
 
 		public static float Terrain_Get_Custom_PropTreeDistance(object self)
 		{
-			float num = PInvokeCalls.Terrain_Get_Custom_PropTreeDistance((self == null) ? IntPtr.Zero : ((Object)self).m_CachedPtr);
-			return num;
+			return PInvokeCalls.Terrain_Get_Custom_PropTreeDistance((self == null) ? IntPtr.Zero : ((Object)self).m_CachedPtr);
 		}
 
 		public static float Terrain_Get_Custom_PropTreeBillboardDistance(object self)
 		{
-			float num = PInvokeCalls.Terrain_Get_Custom_PropTreeBillboardDistance((self == null) ? IntPtr.Zero : ((Object)self).m_CachedPtr);
-			return num;
+			return PInvokeCalls.Terrain_Get_Custom_PropTreeBillboardDistance((self == null) ? IntPtr.Zero : ((Object)self).m_CachedPtr);
 		}
 
 		public static float Terrain_Get_Custom_PropTreeCrossFadeLength(object self)
 		{
-			float num = PInvokeCalls.Terrain_Get_Custom_PropTreeCrossFadeLength((self == null) ? IntPtr.Zero : ((Object)self).m_CachedPtr);
-			return num;
+			return PInvokeCalls.Terrain_Get_Custom_PropTreeCrossFadeLength((self == null) ? IntPtr.Zero : ((Object)self).m_CachedPtr);
 		}
 
 		public static float Terrain_Get_Custom_PropDetailObjectDistance(object self)
 		{
-			float num = PInvokeCalls.Terrain_Get_Custom_PropDetailObjectDistance((self == null) ? IntPtr.Zero : ((Object)self).m_CachedPtr);
-			return num;
+			return PInvokeCalls.Terrain_Get_Custom_PropDetailObjectDistance((self == null) ? IntPtr.Zero : ((Object)self).m_CachedPtr);
 		}
 
 		public static float Terrain_Get_Custom_PropDetailObjectDensity(object self)
 		{
-			float num = PInvokeCalls.Terrain_Get_Custom_PropDetailObjectDensity((self == null) ? IntPtr.Zero : ((Object)self).m_CachedPtr);
-			return num;
+			return PInvokeCalls.Terrain_Get_Custom_PropDetailObjectDensity((self == null) ? IntPtr.Zero : ((Object)self).m_CachedPtr);
 		}
 
 		public static float Terrain_Get_Custom_PropHeightmapPixelError(object self)
 		{
-			float num = PInvokeCalls.Terrain_Get_Custom_PropHeightmapPixelError((self == null) ? IntPtr.Zero : ((Object)self).m_CachedPtr);
-			return num;
+			return PInvokeCalls.Terrain_Get_Custom_PropHeightmapPixelError((self == null) ? IntPtr.Zero : ((Object)self).m_CachedPtr);
 		}
 
 		public static float Terrain_Get_Custom_PropBasemapDistance(object self)
 		{
-			float num = PInvokeCalls.Terrain_Get_Custom_PropBasemapDistance((self == null) ? IntPtr.Zero : ((Object)self).m_CachedPtr);
-			return num;
+			return PInvokeCalls.Terrain_Get_Custom_PropBasemapDistance((self == null) ? IntPtr.Zero : ((Object)self).m_CachedPtr);
 		}
 
 		public static float Terrain_Get_Custom_PropLegacyShininess(object self)
 		{
-			float num = PInvokeCalls.Terrain_Get_Custom_PropLegacyShininess((self == null) ? IntPtr.Zero : ((Object)self).m_CachedPtr);
-			return num;
+			return PInvokeCalls.Terrain_Get_Custom_PropLegacyShininess((self == null) ? IntPtr.Zero : ((Object)self).m_CachedPtr);
 		}
 
 		public static float GUIText_Get_Custom_PropLineSpacing(object self)
 		{
-			float num = PInvokeCalls.GUIText_Get_Custom_PropLineSpacing((self == null) ? IntPtr.Zero : ((Object)self).m_CachedPtr);
-			return num;
+			return PInvokeCalls.GUIText_Get_Custom_PropLineSpacing((self == null) ? IntPtr.Zero : ((Object)self).m_CachedPtr);
 		}
 
 		public static float GUIText_Get_Custom_PropTabSize(object self)
 		{
-			float num = PInvokeCalls.GUIText_Get_Custom_PropTabSize((self == null) ? IntPtr.Zero : ((Object)self).m_CachedPtr);
-			return num;
+			return PInvokeCalls.GUIText_Get_Custom_PropTabSize((self == null) ? IntPtr.Zero : ((Object)self).m_CachedPtr);
 		}
 
 		public static float TextMesh_Get_Custom_PropOffsetZ(object self)
 		{
-			float num = PInvokeCalls.TextMesh_Get_Custom_PropOffsetZ((self == null) ? IntPtr.Zero : ((Object)self).m_CachedPtr);
-			return num;
+			return PInvokeCalls.TextMesh_Get_Custom_PropOffsetZ((self == null) ? IntPtr.Zero : ((Object)self).m_CachedPtr);
 		}
 
 		public static float TextMesh_Get_Custom_PropCharacterSize(object self)
 		{
-			float num = PInvokeCalls.TextMesh_Get_Custom_PropCharacterSize((self == null) ? IntPtr.Zero : ((Object)self).m_CachedPtr);
-			return num;
+			return PInvokeCalls.TextMesh_Get_Custom_PropCharacterSize((self == null) ? IntPtr.Zero : ((Object)self).m_CachedPtr);
 		}
 
 		public static float TextMesh_Get_Custom_PropLineSpacing(object self)
 		{
-			float num = PInvokeCalls.TextMesh_Get_Custom_PropLineSpacing((self == null) ? IntPtr.Zero : ((Object)self).m_CachedPtr);
-			return num;
+			return PInvokeCalls.TextMesh_Get_Custom_PropLineSpacing((self == null) ? IntPtr.Zero : ((Object)self).m_CachedPtr);
 		}
 
 		public static float TextMesh_Get_Custom_PropTabSize(object self)
 		{
-			float num = PInvokeCalls.TextMesh_Get_Custom_PropTabSize((self == null) ? IntPtr.Zero : ((Object)self).m_CachedPtr);
-			return num;
+			return PInvokeCalls.TextMesh_Get_Custom_PropTabSize((self == null) ? IntPtr.Zero : ((Object)self).m_CachedPtr);
 		}
 
 		public static float Canvas_Get_Custom_PropScaleFactor(object self)
 		{
-			float num = PInvokeCalls.Canvas_Get_Custom_PropScaleFactor((self == null) ? IntPtr.Zero : ((Object)self).m_CachedPtr);
-			return num;
+			return PInvokeCalls.Canvas_Get_Custom_PropScaleFactor((self == null) ? IntPtr.Zero : ((Object)self).m_CachedPtr);
 		}
 
 		public static float Canvas_Get_Custom_PropReferencePixelsPerUnit(object self)
 		{
-			float num = PInvokeCalls.Canvas_Get_Custom_PropReferencePixelsPerUnit((self == null) ? IntPtr.Zero : ((Object)self).m_CachedPtr);
-			return num;
+			return PInvokeCalls.Canvas_Get_Custom_PropReferencePixelsPerUnit((self == null) ? IntPtr.Zero : ((Object)self).m_CachedPtr);
 		}
 
 		public static float Canvas_Get_Custom_PropPlaneDistance(object self)
 		{
-			float num = PInvokeCalls.Canvas_Get_Custom_PropPlaneDistance((self == null) ? IntPtr.Zero : ((Object)self).m_CachedPtr);
-			return num;
+			return PInvokeCalls.Canvas_Get_Custom_PropPlaneDistance((self == null) ? IntPtr.Zero : ((Object)self).m_CachedPtr);
 		}
 
 		public static float CanvasGroup_Get_Custom_PropAlpha(object self)
 		{
-			float num = PInvokeCalls.CanvasGroup_Get_Custom_PropAlpha((self == null) ? IntPtr.Zero : ((Object)self).m_CachedPtr);
-			return num;
+			return PInvokeCalls.CanvasGroup_Get_Custom_PropAlpha((self == null) ? IntPtr.Zero : ((Object)self).m_CachedPtr);
 		}
 
 		public static float CanvasRenderer_CUSTOM_GetAlpha(object self)
 		{
-			float num = PInvokeCalls.CanvasRenderer_CUSTOM_GetAlpha((self == null) ? IntPtr.Zero : ((Object)self).m_CachedPtr);
-			return num;
+			return PInvokeCalls.CanvasRenderer_CUSTOM_GetAlpha((self == null) ? IntPtr.Zero : ((Object)self).m_CachedPtr);
 		}
 
 		public static float GUIStyle_CUSTOM_Internal_GetLineHeight(IntPtr target)
 		{
-			float num = PInvokeCalls.GUIStyle_CUSTOM_Internal_GetLineHeight(target);
-			return num;
+			return PInvokeCalls.GUIStyle_CUSTOM_Internal_GetLineHeight(target);
 		}
 
 		public static void LineRenderer_CUSTOM_INTERNAL_CALL_SetWidth(object self, float start, float end)
@@ -418,135 +379,135 @@ namespace UnityEngineProxy
 
 		public static void MaterialPropertyBlock_CUSTOM_SetFloat(object self, int nameID, float paramValue)
 		{
-			long num = GCHandledObjects.ObjectToGCHandle(self);
-			PInvokeCalls.MaterialPropertyBlock_CUSTOM_SetFloat(num, nameID, paramValue);
-			GCHandledObjects.FreeGCHandledObject(num);
+			long native_self = GCHandledObjects.ObjectToGCHandle(self);
+			PInvokeCalls.MaterialPropertyBlock_CUSTOM_SetFloat(native_self, nameID, paramValue);
+			GCHandledObjects.FreeGCHandledObject(native_self);
 		}
 
 		public static void MaterialPropertyBlock_CUSTOM_AddFloat(object self, int nameID, float paramValue)
 		{
-			long num = GCHandledObjects.ObjectToGCHandle(self);
-			PInvokeCalls.MaterialPropertyBlock_CUSTOM_AddFloat(num, nameID, paramValue);
-			GCHandledObjects.FreeGCHandledObject(num);
+			long native_self = GCHandledObjects.ObjectToGCHandle(self);
+			PInvokeCalls.MaterialPropertyBlock_CUSTOM_AddFloat(native_self, nameID, paramValue);
+			GCHandledObjects.FreeGCHandledObject(native_self);
 		}
 
 		public static void CommandBuffer_CUSTOM_SetGlobalFloat(object self, int nameID, float paramValue)
 		{
-			long num = GCHandledObjects.ObjectToGCHandle(self);
-			PInvokeCalls.CommandBuffer_CUSTOM_SetGlobalFloat(num, nameID, paramValue);
-			GCHandledObjects.FreeGCHandledObject(num);
+			long native_self = GCHandledObjects.ObjectToGCHandle(self);
+			PInvokeCalls.CommandBuffer_CUSTOM_SetGlobalFloat(native_self, nameID, paramValue);
+			GCHandledObjects.FreeGCHandledObject(native_self);
 		}
 
 		public static void AnimationCurve_CUSTOM_SmoothTangents(object self, int index, float weight)
 		{
-			long num = GCHandledObjects.ObjectToGCHandle(self);
-			PInvokeCalls.AnimationCurve_CUSTOM_SmoothTangents(num, index, weight);
-			GCHandledObjects.FreeGCHandledObject(num);
+			long native_self = GCHandledObjects.ObjectToGCHandle(self);
+			PInvokeCalls.AnimationCurve_CUSTOM_SmoothTangents(native_self, index, weight);
+			GCHandledObjects.FreeGCHandledObject(native_self);
 		}
 
 		public static void AnimatorControllerPlayable_CUSTOM_SetLayerWeight(object self, int layerIndex, float weight)
 		{
-			long num = GCHandledObjects.ObjectToGCHandle(self);
-			PInvokeCalls.AnimatorControllerPlayable_CUSTOM_SetLayerWeight(num, layerIndex, weight);
-			GCHandledObjects.FreeGCHandledObject(num);
+			long native_self = GCHandledObjects.ObjectToGCHandle(self);
+			PInvokeCalls.AnimatorControllerPlayable_CUSTOM_SetLayerWeight(native_self, layerIndex, weight);
+			GCHandledObjects.FreeGCHandledObject(native_self);
 		}
 
 		public static void AnimatorControllerPlayable_CUSTOM_SetFloatID(object self, int id, float paramValue)
 		{
-			long num = GCHandledObjects.ObjectToGCHandle(self);
-			PInvokeCalls.AnimatorControllerPlayable_CUSTOM_SetFloatID(num, id, paramValue);
-			GCHandledObjects.FreeGCHandledObject(num);
+			long native_self = GCHandledObjects.ObjectToGCHandle(self);
+			PInvokeCalls.AnimatorControllerPlayable_CUSTOM_SetFloatID(native_self, id, paramValue);
+			GCHandledObjects.FreeGCHandledObject(native_self);
 		}
 
 		public static void MaterialPropertyBlock_CUSTOM_INTERNAL_CALL_SetVector(object self, int nameID, IntPtr paramValue)
 		{
-			long num = GCHandledObjects.ObjectToGCHandle(self);
-			PInvokeCalls.MaterialPropertyBlock_CUSTOM_INTERNAL_CALL_SetVector(num, nameID, paramValue);
-			GCHandledObjects.FreeGCHandledObject(num);
+			long native_self = GCHandledObjects.ObjectToGCHandle(self);
+			PInvokeCalls.MaterialPropertyBlock_CUSTOM_INTERNAL_CALL_SetVector(native_self, nameID, paramValue);
+			GCHandledObjects.FreeGCHandledObject(native_self);
 		}
 
 		public static void MaterialPropertyBlock_CUSTOM_INTERNAL_CALL_SetColor(object self, int nameID, IntPtr paramValue)
 		{
-			long num = GCHandledObjects.ObjectToGCHandle(self);
-			PInvokeCalls.MaterialPropertyBlock_CUSTOM_INTERNAL_CALL_SetColor(num, nameID, paramValue);
-			GCHandledObjects.FreeGCHandledObject(num);
+			long native_self = GCHandledObjects.ObjectToGCHandle(self);
+			PInvokeCalls.MaterialPropertyBlock_CUSTOM_INTERNAL_CALL_SetColor(native_self, nameID, paramValue);
+			GCHandledObjects.FreeGCHandledObject(native_self);
 		}
 
 		public static void MaterialPropertyBlock_CUSTOM_INTERNAL_CALL_SetMatrix(object self, int nameID, IntPtr paramValue)
 		{
-			long num = GCHandledObjects.ObjectToGCHandle(self);
-			PInvokeCalls.MaterialPropertyBlock_CUSTOM_INTERNAL_CALL_SetMatrix(num, nameID, paramValue);
-			GCHandledObjects.FreeGCHandledObject(num);
+			long native_self = GCHandledObjects.ObjectToGCHandle(self);
+			PInvokeCalls.MaterialPropertyBlock_CUSTOM_INTERNAL_CALL_SetMatrix(native_self, nameID, paramValue);
+			GCHandledObjects.FreeGCHandledObject(native_self);
 		}
 
 		public static void MaterialPropertyBlock_CUSTOM_SetTexture(object self, int nameID, object paramValue)
 		{
-			long num = GCHandledObjects.ObjectToGCHandle(self);
-			PInvokeCalls.MaterialPropertyBlock_CUSTOM_SetTexture(num, nameID, (paramValue == null) ? IntPtr.Zero : ((Object)paramValue).m_CachedPtr);
-			GCHandledObjects.FreeGCHandledObject(num);
+			long native_self = GCHandledObjects.ObjectToGCHandle(self);
+			PInvokeCalls.MaterialPropertyBlock_CUSTOM_SetTexture(native_self, nameID, (paramValue == null) ? IntPtr.Zero : ((Object)paramValue).m_CachedPtr);
+			GCHandledObjects.FreeGCHandledObject(native_self);
 		}
 
 		public static void MaterialPropertyBlock_CUSTOM_INTERNAL_CALL_AddVector(object self, int nameID, IntPtr paramValue)
 		{
-			long num = GCHandledObjects.ObjectToGCHandle(self);
-			PInvokeCalls.MaterialPropertyBlock_CUSTOM_INTERNAL_CALL_AddVector(num, nameID, paramValue);
-			GCHandledObjects.FreeGCHandledObject(num);
+			long native_self = GCHandledObjects.ObjectToGCHandle(self);
+			PInvokeCalls.MaterialPropertyBlock_CUSTOM_INTERNAL_CALL_AddVector(native_self, nameID, paramValue);
+			GCHandledObjects.FreeGCHandledObject(native_self);
 		}
 
 		public static void MaterialPropertyBlock_CUSTOM_INTERNAL_CALL_AddColor(object self, int nameID, IntPtr paramValue)
 		{
-			long num = GCHandledObjects.ObjectToGCHandle(self);
-			PInvokeCalls.MaterialPropertyBlock_CUSTOM_INTERNAL_CALL_AddColor(num, nameID, paramValue);
-			GCHandledObjects.FreeGCHandledObject(num);
+			long native_self = GCHandledObjects.ObjectToGCHandle(self);
+			PInvokeCalls.MaterialPropertyBlock_CUSTOM_INTERNAL_CALL_AddColor(native_self, nameID, paramValue);
+			GCHandledObjects.FreeGCHandledObject(native_self);
 		}
 
 		public static void MaterialPropertyBlock_CUSTOM_INTERNAL_CALL_AddMatrix(object self, int nameID, IntPtr paramValue)
 		{
-			long num = GCHandledObjects.ObjectToGCHandle(self);
-			PInvokeCalls.MaterialPropertyBlock_CUSTOM_INTERNAL_CALL_AddMatrix(num, nameID, paramValue);
-			GCHandledObjects.FreeGCHandledObject(num);
+			long native_self = GCHandledObjects.ObjectToGCHandle(self);
+			PInvokeCalls.MaterialPropertyBlock_CUSTOM_INTERNAL_CALL_AddMatrix(native_self, nameID, paramValue);
+			GCHandledObjects.FreeGCHandledObject(native_self);
 		}
 
 		public static void MaterialPropertyBlock_CUSTOM_AddTexture(object self, int nameID, object paramValue)
 		{
-			long num = GCHandledObjects.ObjectToGCHandle(self);
-			PInvokeCalls.MaterialPropertyBlock_CUSTOM_AddTexture(num, nameID, (paramValue == null) ? IntPtr.Zero : ((Object)paramValue).m_CachedPtr);
-			GCHandledObjects.FreeGCHandledObject(num);
+			long native_self = GCHandledObjects.ObjectToGCHandle(self);
+			PInvokeCalls.MaterialPropertyBlock_CUSTOM_AddTexture(native_self, nameID, (paramValue == null) ? IntPtr.Zero : ((Object)paramValue).m_CachedPtr);
+			GCHandledObjects.FreeGCHandledObject(native_self);
 		}
 
 		public static void CommandBuffer_CUSTOM_INTERNAL_CALL_SetGlobalVector(object self, int nameID, IntPtr paramValue)
 		{
-			long num = GCHandledObjects.ObjectToGCHandle(self);
-			PInvokeCalls.CommandBuffer_CUSTOM_INTERNAL_CALL_SetGlobalVector(num, nameID, paramValue);
-			GCHandledObjects.FreeGCHandledObject(num);
+			long native_self = GCHandledObjects.ObjectToGCHandle(self);
+			PInvokeCalls.CommandBuffer_CUSTOM_INTERNAL_CALL_SetGlobalVector(native_self, nameID, paramValue);
+			GCHandledObjects.FreeGCHandledObject(native_self);
 		}
 
 		public static void CommandBuffer_CUSTOM_INTERNAL_CALL_SetGlobalColor(object self, int nameID, IntPtr paramValue)
 		{
-			long num = GCHandledObjects.ObjectToGCHandle(self);
-			PInvokeCalls.CommandBuffer_CUSTOM_INTERNAL_CALL_SetGlobalColor(num, nameID, paramValue);
-			GCHandledObjects.FreeGCHandledObject(num);
+			long native_self = GCHandledObjects.ObjectToGCHandle(self);
+			PInvokeCalls.CommandBuffer_CUSTOM_INTERNAL_CALL_SetGlobalColor(native_self, nameID, paramValue);
+			GCHandledObjects.FreeGCHandledObject(native_self);
 		}
 
 		public static void CommandBuffer_CUSTOM_INTERNAL_CALL_SetGlobalMatrix(object self, int nameID, IntPtr paramValue)
 		{
-			long num = GCHandledObjects.ObjectToGCHandle(self);
-			PInvokeCalls.CommandBuffer_CUSTOM_INTERNAL_CALL_SetGlobalMatrix(num, nameID, paramValue);
-			GCHandledObjects.FreeGCHandledObject(num);
+			long native_self = GCHandledObjects.ObjectToGCHandle(self);
+			PInvokeCalls.CommandBuffer_CUSTOM_INTERNAL_CALL_SetGlobalMatrix(native_self, nameID, paramValue);
+			GCHandledObjects.FreeGCHandledObject(native_self);
 		}
 
 		public static void CommandBuffer_CUSTOM_SetGlobalTexture_Impl(object self, int nameID, IntPtr rt)
 		{
-			long num = GCHandledObjects.ObjectToGCHandle(self);
-			PInvokeCalls.CommandBuffer_CUSTOM_SetGlobalTexture_Impl(num, nameID, rt);
-			GCHandledObjects.FreeGCHandledObject(num);
+			long native_self = GCHandledObjects.ObjectToGCHandle(self);
+			PInvokeCalls.CommandBuffer_CUSTOM_SetGlobalTexture_Impl(native_self, nameID, rt);
+			GCHandledObjects.FreeGCHandledObject(native_self);
 		}
 
 		public static void GUIStyle_CUSTOM_AssignStyleState(object self, int idx, IntPtr srcStyleState)
 		{
-			long num = GCHandledObjects.ObjectToGCHandle(self);
-			PInvokeCalls.GUIStyle_CUSTOM_AssignStyleState(num, idx, srcStyleState);
-			GCHandledObjects.FreeGCHandledObject(num);
+			long native_self = GCHandledObjects.ObjectToGCHandle(self);
+			PInvokeCalls.GUIStyle_CUSTOM_AssignStyleState(native_self, idx, srcStyleState);
+			GCHandledObjects.FreeGCHandledObject(native_self);
 		}
 	}
 }

@@ -8,534 +8,457 @@ namespace UnityEngineProxy
   {
     public static int NavMeshAgent_Get_Custom_PropAreaMask(object self)
     {
-      int a = InternalCalls.PInvokeCalls.NavMeshAgent_Get_Custom_PropAreaMask(self != null ? ((UnityEngine.Object) self).m_CachedPtr : IntPtr.Zero);
-      return a;
+      return InternalCalls.PInvokeCalls.NavMeshAgent_Get_Custom_PropAreaMask(self != null ? ((UnityEngine.Object) self).m_CachedPtr : IntPtr.Zero);
     }
 
     public static int NavMeshAgent_Get_Custom_PropObstacleAvoidanceType(object self)
     {
-      int a = InternalCalls.PInvokeCalls.NavMeshAgent_Get_Custom_PropObstacleAvoidanceType(self != null ? ((UnityEngine.Object) self).m_CachedPtr : IntPtr.Zero);
-      return a;
+      return InternalCalls.PInvokeCalls.NavMeshAgent_Get_Custom_PropObstacleAvoidanceType(self != null ? ((UnityEngine.Object) self).m_CachedPtr : IntPtr.Zero);
     }
 
     public static int NavMeshAgent_Get_Custom_PropAvoidancePriority(object self)
     {
-      int a = InternalCalls.PInvokeCalls.NavMeshAgent_Get_Custom_PropAvoidancePriority(self != null ? ((UnityEngine.Object) self).m_CachedPtr : IntPtr.Zero);
-      return a;
+      return InternalCalls.PInvokeCalls.NavMeshAgent_Get_Custom_PropAvoidancePriority(self != null ? ((UnityEngine.Object) self).m_CachedPtr : IntPtr.Zero);
     }
 
     public static int NavMesh_CUSTOM_GetNavMeshLayerFromName(string layerName)
     {
-      int a;
+      int result;
       unsafe
       {
         fixed (char* layerNamePtr = layerName)
         {
-          a = InternalCalls.PInvokeCalls.NavMesh_CUSTOM_GetNavMeshLayerFromName(new IntPtr(layerNamePtr));
+          result = InternalCalls.PInvokeCalls.NavMesh_CUSTOM_GetNavMeshLayerFromName(new IntPtr(layerNamePtr));
         }
       }
 
-      return a;
+      return result;
     }
 
     public static int NavMesh_CUSTOM_GetAreaFromName(string areaName)
     {
-      int a;
+      int result;
       unsafe
       {
         fixed (char* areaNamePtr = areaName)
         {
-          a = InternalCalls.PInvokeCalls.NavMesh_CUSTOM_GetAreaFromName(new IntPtr(areaNamePtr));
+          result = InternalCalls.PInvokeCalls.NavMesh_CUSTOM_GetAreaFromName(new IntPtr(areaNamePtr));
         }
       }
 
-      return a;
+      return result;
     }
 
     public static int NavMeshObstacle_Get_Custom_PropShape(object self)
     {
-      int a = InternalCalls.PInvokeCalls.NavMeshObstacle_Get_Custom_PropShape(self != null ? ((UnityEngine.Object) self).m_CachedPtr : IntPtr.Zero);
-      return a;
+      return InternalCalls.PInvokeCalls.NavMeshObstacle_Get_Custom_PropShape(self != null ? ((UnityEngine.Object) self).m_CachedPtr : IntPtr.Zero);
     }
 
     public static int OffMeshLink_Get_Custom_PropNavMeshLayer(object self)
     {
-      int a = InternalCalls.PInvokeCalls.OffMeshLink_Get_Custom_PropNavMeshLayer(self != null ? ((UnityEngine.Object) self).m_CachedPtr : IntPtr.Zero);
-      return a;
+      return InternalCalls.PInvokeCalls.OffMeshLink_Get_Custom_PropNavMeshLayer(self != null ? ((UnityEngine.Object) self).m_CachedPtr : IntPtr.Zero);
     }
 
     public static int OffMeshLink_Get_Custom_PropArea(object self)
     {
-      int a = InternalCalls.PInvokeCalls.OffMeshLink_Get_Custom_PropArea(self != null ? ((UnityEngine.Object) self).m_CachedPtr : IntPtr.Zero);
-      return a;
+      return InternalCalls.PInvokeCalls.OffMeshLink_Get_Custom_PropArea(self != null ? ((UnityEngine.Object) self).m_CachedPtr : IntPtr.Zero);
     }
 
     public static int AudioClip_Get_Custom_PropSamples(object self)
     {
-      int a = InternalCalls.PInvokeCalls.AudioClip_Get_Custom_PropSamples(self != null ? ((UnityEngine.Object) self).m_CachedPtr : IntPtr.Zero);
-      return a;
+      return InternalCalls.PInvokeCalls.AudioClip_Get_Custom_PropSamples(self != null ? ((UnityEngine.Object) self).m_CachedPtr : IntPtr.Zero);
     }
 
     public static int AudioClip_Get_Custom_PropChannels(object self)
     {
-      int a = InternalCalls.PInvokeCalls.AudioClip_Get_Custom_PropChannels(self != null ? ((UnityEngine.Object) self).m_CachedPtr : IntPtr.Zero);
-      return a;
+      return InternalCalls.PInvokeCalls.AudioClip_Get_Custom_PropChannels(self != null ? ((UnityEngine.Object) self).m_CachedPtr : IntPtr.Zero);
     }
 
     public static int AudioClip_Get_Custom_PropFrequency(object self)
     {
-      int a = InternalCalls.PInvokeCalls.AudioClip_Get_Custom_PropFrequency(self != null ? ((UnityEngine.Object) self).m_CachedPtr : IntPtr.Zero);
-      return a;
+      return InternalCalls.PInvokeCalls.AudioClip_Get_Custom_PropFrequency(self != null ? ((UnityEngine.Object) self).m_CachedPtr : IntPtr.Zero);
     }
 
     public static int AudioClip_Get_Custom_PropLoadType(object self)
     {
-      int a = InternalCalls.PInvokeCalls.AudioClip_Get_Custom_PropLoadType(self != null ? ((UnityEngine.Object) self).m_CachedPtr : IntPtr.Zero);
-      return a;
+      return InternalCalls.PInvokeCalls.AudioClip_Get_Custom_PropLoadType(self != null ? ((UnityEngine.Object) self).m_CachedPtr : IntPtr.Zero);
     }
 
     public static int AudioClip_Get_Custom_PropLoadState(object self)
     {
-      int a = InternalCalls.PInvokeCalls.AudioClip_Get_Custom_PropLoadState(self != null ? ((UnityEngine.Object) self).m_CachedPtr : IntPtr.Zero);
-      return a;
+      return InternalCalls.PInvokeCalls.AudioClip_Get_Custom_PropLoadState(self != null ? ((UnityEngine.Object) self).m_CachedPtr : IntPtr.Zero);
     }
 
     public static int AudioListener_Get_Custom_PropVelocityUpdateMode(object self)
     {
-      int a = InternalCalls.PInvokeCalls.AudioListener_Get_Custom_PropVelocityUpdateMode(self != null ? ((UnityEngine.Object) self).m_CachedPtr : IntPtr.Zero);
-      return a;
+      return InternalCalls.PInvokeCalls.AudioListener_Get_Custom_PropVelocityUpdateMode(self != null ? ((UnityEngine.Object) self).m_CachedPtr : IntPtr.Zero);
     }
 
     public static int AudioSource_Get_Custom_PropTimeSamples(object self)
     {
-      int a = InternalCalls.PInvokeCalls.AudioSource_Get_Custom_PropTimeSamples(self != null ? ((UnityEngine.Object) self).m_CachedPtr : IntPtr.Zero);
-      return a;
+      return InternalCalls.PInvokeCalls.AudioSource_Get_Custom_PropTimeSamples(self != null ? ((UnityEngine.Object) self).m_CachedPtr : IntPtr.Zero);
     }
 
     public static int AudioSource_Get_Custom_PropVelocityUpdateMode(object self)
     {
-      int a = InternalCalls.PInvokeCalls.AudioSource_Get_Custom_PropVelocityUpdateMode(self != null ? ((UnityEngine.Object) self).m_CachedPtr : IntPtr.Zero);
-      return a;
+      return InternalCalls.PInvokeCalls.AudioSource_Get_Custom_PropVelocityUpdateMode(self != null ? ((UnityEngine.Object) self).m_CachedPtr : IntPtr.Zero);
     }
 
     public static int AudioSource_Get_Custom_PropPriority(object self)
     {
-      int a = InternalCalls.PInvokeCalls.AudioSource_Get_Custom_PropPriority(self != null ? ((UnityEngine.Object) self).m_CachedPtr : IntPtr.Zero);
-      return a;
+      return InternalCalls.PInvokeCalls.AudioSource_Get_Custom_PropPriority(self != null ? ((UnityEngine.Object) self).m_CachedPtr : IntPtr.Zero);
     }
 
     public static int AudioSource_Get_Custom_PropRolloffMode(object self)
     {
-      int a = InternalCalls.PInvokeCalls.AudioSource_Get_Custom_PropRolloffMode(self != null ? ((UnityEngine.Object) self).m_CachedPtr : IntPtr.Zero);
-      return a;
+      return InternalCalls.PInvokeCalls.AudioSource_Get_Custom_PropRolloffMode(self != null ? ((UnityEngine.Object) self).m_CachedPtr : IntPtr.Zero);
     }
 
     public static int AudioReverbZone_Get_Custom_PropReverbPreset(object self)
     {
-      int a = InternalCalls.PInvokeCalls.AudioReverbZone_Get_Custom_PropReverbPreset(self != null ? ((UnityEngine.Object) self).m_CachedPtr : IntPtr.Zero);
-      return a;
+      return InternalCalls.PInvokeCalls.AudioReverbZone_Get_Custom_PropReverbPreset(self != null ? ((UnityEngine.Object) self).m_CachedPtr : IntPtr.Zero);
     }
 
     public static int AudioReverbZone_Get_Custom_PropRoom(object self)
     {
-      int a = InternalCalls.PInvokeCalls.AudioReverbZone_Get_Custom_PropRoom(self != null ? ((UnityEngine.Object) self).m_CachedPtr : IntPtr.Zero);
-      return a;
+      return InternalCalls.PInvokeCalls.AudioReverbZone_Get_Custom_PropRoom(self != null ? ((UnityEngine.Object) self).m_CachedPtr : IntPtr.Zero);
     }
 
     public static int AudioReverbZone_Get_Custom_PropRoomHF(object self)
     {
-      int a = InternalCalls.PInvokeCalls.AudioReverbZone_Get_Custom_PropRoomHF(self != null ? ((UnityEngine.Object) self).m_CachedPtr : IntPtr.Zero);
-      return a;
+      return InternalCalls.PInvokeCalls.AudioReverbZone_Get_Custom_PropRoomHF(self != null ? ((UnityEngine.Object) self).m_CachedPtr : IntPtr.Zero);
     }
 
     public static int AudioReverbZone_Get_Custom_PropRoomLF(object self)
     {
-      int a = InternalCalls.PInvokeCalls.AudioReverbZone_Get_Custom_PropRoomLF(self != null ? ((UnityEngine.Object) self).m_CachedPtr : IntPtr.Zero);
-      return a;
+      return InternalCalls.PInvokeCalls.AudioReverbZone_Get_Custom_PropRoomLF(self != null ? ((UnityEngine.Object) self).m_CachedPtr : IntPtr.Zero);
     }
 
     public static int AudioReverbZone_Get_Custom_PropReflections(object self)
     {
-      int a = InternalCalls.PInvokeCalls.AudioReverbZone_Get_Custom_PropReflections(self != null ? ((UnityEngine.Object) self).m_CachedPtr : IntPtr.Zero);
-      return a;
+      return InternalCalls.PInvokeCalls.AudioReverbZone_Get_Custom_PropReflections(self != null ? ((UnityEngine.Object) self).m_CachedPtr : IntPtr.Zero);
     }
 
     public static int AudioReverbZone_Get_Custom_PropReverb(object self)
     {
-      int a = InternalCalls.PInvokeCalls.AudioReverbZone_Get_Custom_PropReverb(self != null ? ((UnityEngine.Object) self).m_CachedPtr : IntPtr.Zero);
-      return a;
+      return InternalCalls.PInvokeCalls.AudioReverbZone_Get_Custom_PropReverb(self != null ? ((UnityEngine.Object) self).m_CachedPtr : IntPtr.Zero);
     }
 
     public static int AudioReverbFilter_Get_Custom_PropReverbPreset(object self)
     {
-      int a = InternalCalls.PInvokeCalls.AudioReverbFilter_Get_Custom_PropReverbPreset(self != null ? ((UnityEngine.Object) self).m_CachedPtr : IntPtr.Zero);
-      return a;
+      return InternalCalls.PInvokeCalls.AudioReverbFilter_Get_Custom_PropReverbPreset(self != null ? ((UnityEngine.Object) self).m_CachedPtr : IntPtr.Zero);
     }
 
     public static int Microphone_CUSTOM_GetPosition(string deviceName)
     {
-      int a;
+      int result;
       unsafe
       {
         fixed (char* deviceNamePtr = deviceName)
         {
-          a = InternalCalls.PInvokeCalls.Microphone_CUSTOM_GetPosition(new IntPtr(deviceNamePtr));
+          result = InternalCalls.PInvokeCalls.Microphone_CUSTOM_GetPosition(new IntPtr(deviceNamePtr));
         }
       }
 
-      return a;
+      return result;
     }
 
     public static int WebCamTexture_Get_Custom_PropRequestedWidth(object self)
     {
-      int a = InternalCalls.PInvokeCalls.WebCamTexture_Get_Custom_PropRequestedWidth(self != null ? ((UnityEngine.Object) self).m_CachedPtr : IntPtr.Zero);
-      return a;
+      return InternalCalls.PInvokeCalls.WebCamTexture_Get_Custom_PropRequestedWidth(self != null ? ((UnityEngine.Object) self).m_CachedPtr : IntPtr.Zero);
     }
 
     public static int WebCamTexture_Get_Custom_PropRequestedHeight(object self)
     {
-      int a = InternalCalls.PInvokeCalls.WebCamTexture_Get_Custom_PropRequestedHeight(self != null ? ((UnityEngine.Object) self).m_CachedPtr : IntPtr.Zero);
-      return a;
+      return InternalCalls.PInvokeCalls.WebCamTexture_Get_Custom_PropRequestedHeight(self != null ? ((UnityEngine.Object) self).m_CachedPtr : IntPtr.Zero);
     }
 
     public static int WebCamTexture_Get_Custom_PropVideoRotationAngle(object self)
     {
-      int a = InternalCalls.PInvokeCalls.WebCamTexture_Get_Custom_PropVideoRotationAngle(self != null ? ((UnityEngine.Object) self).m_CachedPtr : IntPtr.Zero);
-      return a;
+      return InternalCalls.PInvokeCalls.WebCamTexture_Get_Custom_PropVideoRotationAngle(self != null ? ((UnityEngine.Object) self).m_CachedPtr : IntPtr.Zero);
     }
 
     public static int AnimationClip_Get_Custom_PropWrapMode(object self)
     {
-      int a = InternalCalls.PInvokeCalls.AnimationClip_Get_Custom_PropWrapMode(self != null ? ((UnityEngine.Object) self).m_CachedPtr : IntPtr.Zero);
-      return a;
+      return InternalCalls.PInvokeCalls.AnimationClip_Get_Custom_PropWrapMode(self != null ? ((UnityEngine.Object) self).m_CachedPtr : IntPtr.Zero);
     }
 
     public static int Animation_Get_Custom_PropWrapMode(object self)
     {
-      int a = InternalCalls.PInvokeCalls.Animation_Get_Custom_PropWrapMode(self != null ? ((UnityEngine.Object) self).m_CachedPtr : IntPtr.Zero);
-      return a;
+      return InternalCalls.PInvokeCalls.Animation_Get_Custom_PropWrapMode(self != null ? ((UnityEngine.Object) self).m_CachedPtr : IntPtr.Zero);
     }
 
     public static int Animation_CUSTOM_GetClipCount(object self)
     {
-      int a = InternalCalls.PInvokeCalls.Animation_CUSTOM_GetClipCount(self != null ? ((UnityEngine.Object) self).m_CachedPtr : IntPtr.Zero);
-      return a;
+      return InternalCalls.PInvokeCalls.Animation_CUSTOM_GetClipCount(self != null ? ((UnityEngine.Object) self).m_CachedPtr : IntPtr.Zero);
     }
 
     public static int Animation_CUSTOM_GetStateCount(object self)
     {
-      int a = InternalCalls.PInvokeCalls.Animation_CUSTOM_GetStateCount(self != null ? ((UnityEngine.Object) self).m_CachedPtr : IntPtr.Zero);
-      return a;
+      return InternalCalls.PInvokeCalls.Animation_CUSTOM_GetStateCount(self != null ? ((UnityEngine.Object) self).m_CachedPtr : IntPtr.Zero);
     }
 
     public static int Animation_Get_Custom_PropCullingType(object self)
     {
-      int a = InternalCalls.PInvokeCalls.Animation_Get_Custom_PropCullingType(self != null ? ((UnityEngine.Object) self).m_CachedPtr : IntPtr.Zero);
-      return a;
+      return InternalCalls.PInvokeCalls.Animation_Get_Custom_PropCullingType(self != null ? ((UnityEngine.Object) self).m_CachedPtr : IntPtr.Zero);
     }
 
     public static int Animator_Get_Custom_PropUpdateMode(object self)
     {
-      int a = InternalCalls.PInvokeCalls.Animator_Get_Custom_PropUpdateMode(self != null ? ((UnityEngine.Object) self).m_CachedPtr : IntPtr.Zero);
-      return a;
+      return InternalCalls.PInvokeCalls.Animator_Get_Custom_PropUpdateMode(self != null ? ((UnityEngine.Object) self).m_CachedPtr : IntPtr.Zero);
     }
 
     public static int Animator_Get_Custom_PropLayerCount(object self)
     {
-      int a = InternalCalls.PInvokeCalls.Animator_Get_Custom_PropLayerCount(self != null ? ((UnityEngine.Object) self).m_CachedPtr : IntPtr.Zero);
-      return a;
+      return InternalCalls.PInvokeCalls.Animator_Get_Custom_PropLayerCount(self != null ? ((UnityEngine.Object) self).m_CachedPtr : IntPtr.Zero);
     }
 
     public static int Animator_Get_Custom_PropParameterCount(object self)
     {
-      int a = InternalCalls.PInvokeCalls.Animator_Get_Custom_PropParameterCount(self != null ? ((UnityEngine.Object) self).m_CachedPtr : IntPtr.Zero);
-      return a;
+      return InternalCalls.PInvokeCalls.Animator_Get_Custom_PropParameterCount(self != null ? ((UnityEngine.Object) self).m_CachedPtr : IntPtr.Zero);
     }
 
     public static int Animator_Get_Custom_PropCullingMode(object self)
     {
-      int a = InternalCalls.PInvokeCalls.Animator_Get_Custom_PropCullingMode(self != null ? ((UnityEngine.Object) self).m_CachedPtr : IntPtr.Zero);
-      return a;
+      return InternalCalls.PInvokeCalls.Animator_Get_Custom_PropCullingMode(self != null ? ((UnityEngine.Object) self).m_CachedPtr : IntPtr.Zero);
     }
 
     public static int Animator_Get_Custom_PropRecorderMode(object self)
     {
-      int a = InternalCalls.PInvokeCalls.Animator_Get_Custom_PropRecorderMode(self != null ? ((UnityEngine.Object) self).m_CachedPtr : IntPtr.Zero);
-      return a;
+      return InternalCalls.PInvokeCalls.Animator_Get_Custom_PropRecorderMode(self != null ? ((UnityEngine.Object) self).m_CachedPtr : IntPtr.Zero);
     }
 
     public static int Animator_CUSTOM_StringToHash(string name)
     {
-      int a;
+      int result;
       unsafe
       {
         fixed (char* namePtr = name)
         {
-          a = InternalCalls.PInvokeCalls.Animator_CUSTOM_StringToHash(new IntPtr(namePtr));
+          result = InternalCalls.PInvokeCalls.Animator_CUSTOM_StringToHash(new IntPtr(namePtr));
         }
       }
 
-      return a;
+      return result;
     }
 
     public static int AnimatorControllerPlayable_CUSTOM_StringToHash(string name)
     {
-      int a;
+      int result;
       unsafe
       {
         fixed (char* namePtr = name)
         {
-          a = InternalCalls.PInvokeCalls.AnimatorControllerPlayable_CUSTOM_StringToHash(new IntPtr(namePtr));
+          result = InternalCalls.PInvokeCalls.AnimatorControllerPlayable_CUSTOM_StringToHash(new IntPtr(namePtr));
         }
       }
 
-      return a;
+      return result;
     }
 
     public static int TerrainData_Get_Custom_PropHeightmapWidth(object self)
     {
-      int a = InternalCalls.PInvokeCalls.TerrainData_Get_Custom_PropHeightmapWidth(self != null ? ((UnityEngine.Object) self).m_CachedPtr : IntPtr.Zero);
-      return a;
+      return InternalCalls.PInvokeCalls.TerrainData_Get_Custom_PropHeightmapWidth(self != null ? ((UnityEngine.Object) self).m_CachedPtr : IntPtr.Zero);
     }
 
     public static int TerrainData_Get_Custom_PropHeightmapHeight(object self)
     {
-      int a = InternalCalls.PInvokeCalls.TerrainData_Get_Custom_PropHeightmapHeight(self != null ? ((UnityEngine.Object) self).m_CachedPtr : IntPtr.Zero);
-      return a;
+      return InternalCalls.PInvokeCalls.TerrainData_Get_Custom_PropHeightmapHeight(self != null ? ((UnityEngine.Object) self).m_CachedPtr : IntPtr.Zero);
     }
 
     public static int TerrainData_Get_Custom_PropHeightmapResolution(object self)
     {
-      int a = InternalCalls.PInvokeCalls.TerrainData_Get_Custom_PropHeightmapResolution(self != null ? ((UnityEngine.Object) self).m_CachedPtr : IntPtr.Zero);
-      return a;
+      return InternalCalls.PInvokeCalls.TerrainData_Get_Custom_PropHeightmapResolution(self != null ? ((UnityEngine.Object) self).m_CachedPtr : IntPtr.Zero);
     }
 
     public static int TerrainData_Get_Custom_PropDetailWidth(object self)
     {
-      int a = InternalCalls.PInvokeCalls.TerrainData_Get_Custom_PropDetailWidth(self != null ? ((UnityEngine.Object) self).m_CachedPtr : IntPtr.Zero);
-      return a;
+      return InternalCalls.PInvokeCalls.TerrainData_Get_Custom_PropDetailWidth(self != null ? ((UnityEngine.Object) self).m_CachedPtr : IntPtr.Zero);
     }
 
     public static int TerrainData_Get_Custom_PropDetailHeight(object self)
     {
-      int a = InternalCalls.PInvokeCalls.TerrainData_Get_Custom_PropDetailHeight(self != null ? ((UnityEngine.Object) self).m_CachedPtr : IntPtr.Zero);
-      return a;
+      return InternalCalls.PInvokeCalls.TerrainData_Get_Custom_PropDetailHeight(self != null ? ((UnityEngine.Object) self).m_CachedPtr : IntPtr.Zero);
     }
 
     public static int TerrainData_Get_Custom_PropDetailResolution(object self)
     {
-      int a = InternalCalls.PInvokeCalls.TerrainData_Get_Custom_PropDetailResolution(self != null ? ((UnityEngine.Object) self).m_CachedPtr : IntPtr.Zero);
-      return a;
+      return InternalCalls.PInvokeCalls.TerrainData_Get_Custom_PropDetailResolution(self != null ? ((UnityEngine.Object) self).m_CachedPtr : IntPtr.Zero);
     }
 
     public static int TerrainData_Get_Custom_PropDetailResolutionPerPatch(object self)
     {
-      int a = InternalCalls.PInvokeCalls.TerrainData_Get_Custom_PropDetailResolutionPerPatch(self != null ? ((UnityEngine.Object) self).m_CachedPtr : IntPtr.Zero);
-      return a;
+      return InternalCalls.PInvokeCalls.TerrainData_Get_Custom_PropDetailResolutionPerPatch(self != null ? ((UnityEngine.Object) self).m_CachedPtr : IntPtr.Zero);
     }
 
     public static int TerrainData_Get_Custom_PropTreeInstanceCount(object self)
     {
-      int a = InternalCalls.PInvokeCalls.TerrainData_Get_Custom_PropTreeInstanceCount(self != null ? ((UnityEngine.Object) self).m_CachedPtr : IntPtr.Zero);
-      return a;
+      return InternalCalls.PInvokeCalls.TerrainData_Get_Custom_PropTreeInstanceCount(self != null ? ((UnityEngine.Object) self).m_CachedPtr : IntPtr.Zero);
     }
 
     public static int TerrainData_Get_Custom_PropAlphamapLayers(object self)
     {
-      int a = InternalCalls.PInvokeCalls.TerrainData_Get_Custom_PropAlphamapLayers(self != null ? ((UnityEngine.Object) self).m_CachedPtr : IntPtr.Zero);
-      return a;
+      return InternalCalls.PInvokeCalls.TerrainData_Get_Custom_PropAlphamapLayers(self != null ? ((UnityEngine.Object) self).m_CachedPtr : IntPtr.Zero);
     }
 
     public static int TerrainData_Get_Custom_PropAlphamapResolution(object self)
     {
-      int a = InternalCalls.PInvokeCalls.TerrainData_Get_Custom_PropAlphamapResolution(self != null ? ((UnityEngine.Object) self).m_CachedPtr : IntPtr.Zero);
-      return a;
+      return InternalCalls.PInvokeCalls.TerrainData_Get_Custom_PropAlphamapResolution(self != null ? ((UnityEngine.Object) self).m_CachedPtr : IntPtr.Zero);
     }
 
     public static int TerrainData_Get_Custom_PropAlphamapWidth(object self)
     {
-      int a = InternalCalls.PInvokeCalls.TerrainData_Get_Custom_PropAlphamapWidth(self != null ? ((UnityEngine.Object) self).m_CachedPtr : IntPtr.Zero);
-      return a;
+      return InternalCalls.PInvokeCalls.TerrainData_Get_Custom_PropAlphamapWidth(self != null ? ((UnityEngine.Object) self).m_CachedPtr : IntPtr.Zero);
     }
 
     public static int TerrainData_Get_Custom_PropAlphamapHeight(object self)
     {
-      int a = InternalCalls.PInvokeCalls.TerrainData_Get_Custom_PropAlphamapHeight(self != null ? ((UnityEngine.Object) self).m_CachedPtr : IntPtr.Zero);
-      return a;
+      return InternalCalls.PInvokeCalls.TerrainData_Get_Custom_PropAlphamapHeight(self != null ? ((UnityEngine.Object) self).m_CachedPtr : IntPtr.Zero);
     }
 
     public static int TerrainData_Get_Custom_PropBaseMapResolution(object self)
     {
-      int a = InternalCalls.PInvokeCalls.TerrainData_Get_Custom_PropBaseMapResolution(self != null ? ((UnityEngine.Object) self).m_CachedPtr : IntPtr.Zero);
-      return a;
+      return InternalCalls.PInvokeCalls.TerrainData_Get_Custom_PropBaseMapResolution(self != null ? ((UnityEngine.Object) self).m_CachedPtr : IntPtr.Zero);
     }
 
     public static int TerrainData_Get_Custom_PropAlphamapTextureCount(object self)
     {
-      int a = InternalCalls.PInvokeCalls.TerrainData_Get_Custom_PropAlphamapTextureCount(self != null ? ((UnityEngine.Object) self).m_CachedPtr : IntPtr.Zero);
-      return a;
+      return InternalCalls.PInvokeCalls.TerrainData_Get_Custom_PropAlphamapTextureCount(self != null ? ((UnityEngine.Object) self).m_CachedPtr : IntPtr.Zero);
     }
 
     public static int Terrain_Get_Custom_PropEditorRenderFlags(object self)
     {
-      int a = InternalCalls.PInvokeCalls.Terrain_Get_Custom_PropEditorRenderFlags(self != null ? ((UnityEngine.Object) self).m_CachedPtr : IntPtr.Zero);
-      return a;
+      return InternalCalls.PInvokeCalls.Terrain_Get_Custom_PropEditorRenderFlags(self != null ? ((UnityEngine.Object) self).m_CachedPtr : IntPtr.Zero);
     }
 
     public static int Terrain_Get_Custom_PropTreeMaximumFullLODCount(object self)
     {
-      int a = InternalCalls.PInvokeCalls.Terrain_Get_Custom_PropTreeMaximumFullLODCount(self != null ? ((UnityEngine.Object) self).m_CachedPtr : IntPtr.Zero);
-      return a;
+      return InternalCalls.PInvokeCalls.Terrain_Get_Custom_PropTreeMaximumFullLODCount(self != null ? ((UnityEngine.Object) self).m_CachedPtr : IntPtr.Zero);
     }
 
     public static int Terrain_Get_Custom_PropHeightmapMaximumLOD(object self)
     {
-      int a = InternalCalls.PInvokeCalls.Terrain_Get_Custom_PropHeightmapMaximumLOD(self != null ? ((UnityEngine.Object) self).m_CachedPtr : IntPtr.Zero);
-      return a;
+      return InternalCalls.PInvokeCalls.Terrain_Get_Custom_PropHeightmapMaximumLOD(self != null ? ((UnityEngine.Object) self).m_CachedPtr : IntPtr.Zero);
     }
 
     public static int Terrain_Get_Custom_PropLightmapIndex(object self)
     {
-      int a = InternalCalls.PInvokeCalls.Terrain_Get_Custom_PropLightmapIndex(self != null ? ((UnityEngine.Object) self).m_CachedPtr : IntPtr.Zero);
-      return a;
+      return InternalCalls.PInvokeCalls.Terrain_Get_Custom_PropLightmapIndex(self != null ? ((UnityEngine.Object) self).m_CachedPtr : IntPtr.Zero);
     }
 
     public static int Terrain_Get_Custom_PropRealtimeLightmapIndex(object self)
     {
-      int a = InternalCalls.PInvokeCalls.Terrain_Get_Custom_PropRealtimeLightmapIndex(self != null ? ((UnityEngine.Object) self).m_CachedPtr : IntPtr.Zero);
-      return a;
+      return InternalCalls.PInvokeCalls.Terrain_Get_Custom_PropRealtimeLightmapIndex(self != null ? ((UnityEngine.Object) self).m_CachedPtr : IntPtr.Zero);
     }
 
     public static int Terrain_Get_Custom_PropReflectionProbeUsage(object self)
     {
-      int a = InternalCalls.PInvokeCalls.Terrain_Get_Custom_PropReflectionProbeUsage(self != null ? ((UnityEngine.Object) self).m_CachedPtr : IntPtr.Zero);
-      return a;
+      return InternalCalls.PInvokeCalls.Terrain_Get_Custom_PropReflectionProbeUsage(self != null ? ((UnityEngine.Object) self).m_CachedPtr : IntPtr.Zero);
     }
 
     public static int Terrain_Get_Custom_PropMaterialType(object self)
     {
-      int a = InternalCalls.PInvokeCalls.Terrain_Get_Custom_PropMaterialType(self != null ? ((UnityEngine.Object) self).m_CachedPtr : IntPtr.Zero);
-      return a;
+      return InternalCalls.PInvokeCalls.Terrain_Get_Custom_PropMaterialType(self != null ? ((UnityEngine.Object) self).m_CachedPtr : IntPtr.Zero);
     }
 
     public static int GUIText_Get_Custom_PropAlignment(object self)
     {
-      int a = InternalCalls.PInvokeCalls.GUIText_Get_Custom_PropAlignment(self != null ? ((UnityEngine.Object) self).m_CachedPtr : IntPtr.Zero);
-      return a;
+      return InternalCalls.PInvokeCalls.GUIText_Get_Custom_PropAlignment(self != null ? ((UnityEngine.Object) self).m_CachedPtr : IntPtr.Zero);
     }
 
     public static int GUIText_Get_Custom_PropAnchor(object self)
     {
-      int a = InternalCalls.PInvokeCalls.GUIText_Get_Custom_PropAnchor(self != null ? ((UnityEngine.Object) self).m_CachedPtr : IntPtr.Zero);
-      return a;
+      return InternalCalls.PInvokeCalls.GUIText_Get_Custom_PropAnchor(self != null ? ((UnityEngine.Object) self).m_CachedPtr : IntPtr.Zero);
     }
 
     public static int GUIText_Get_Custom_PropFontSize(object self)
     {
-      int a = InternalCalls.PInvokeCalls.GUIText_Get_Custom_PropFontSize(self != null ? ((UnityEngine.Object) self).m_CachedPtr : IntPtr.Zero);
-      return a;
+      return InternalCalls.PInvokeCalls.GUIText_Get_Custom_PropFontSize(self != null ? ((UnityEngine.Object) self).m_CachedPtr : IntPtr.Zero);
     }
 
     public static int GUIText_Get_Custom_PropFontStyle(object self)
     {
-      int a = InternalCalls.PInvokeCalls.GUIText_Get_Custom_PropFontStyle(self != null ? ((UnityEngine.Object) self).m_CachedPtr : IntPtr.Zero);
-      return a;
+      return InternalCalls.PInvokeCalls.GUIText_Get_Custom_PropFontStyle(self != null ? ((UnityEngine.Object) self).m_CachedPtr : IntPtr.Zero);
     }
 
     public static int TextMesh_Get_Custom_PropFontSize(object self)
     {
-      int a = InternalCalls.PInvokeCalls.TextMesh_Get_Custom_PropFontSize(self != null ? ((UnityEngine.Object) self).m_CachedPtr : IntPtr.Zero);
-      return a;
+      return InternalCalls.PInvokeCalls.TextMesh_Get_Custom_PropFontSize(self != null ? ((UnityEngine.Object) self).m_CachedPtr : IntPtr.Zero);
     }
 
     public static int TextMesh_Get_Custom_PropFontStyle(object self)
     {
-      int a = InternalCalls.PInvokeCalls.TextMesh_Get_Custom_PropFontStyle(self != null ? ((UnityEngine.Object) self).m_CachedPtr : IntPtr.Zero);
-      return a;
+      return InternalCalls.PInvokeCalls.TextMesh_Get_Custom_PropFontStyle(self != null ? ((UnityEngine.Object) self).m_CachedPtr : IntPtr.Zero);
     }
 
     public static int TextMesh_Get_Custom_PropAlignment(object self)
     {
-      int a = InternalCalls.PInvokeCalls.TextMesh_Get_Custom_PropAlignment(self != null ? ((UnityEngine.Object) self).m_CachedPtr : IntPtr.Zero);
-      return a;
+      return InternalCalls.PInvokeCalls.TextMesh_Get_Custom_PropAlignment(self != null ? ((UnityEngine.Object) self).m_CachedPtr : IntPtr.Zero);
     }
 
     public static int TextMesh_Get_Custom_PropAnchor(object self)
     {
-      int a = InternalCalls.PInvokeCalls.TextMesh_Get_Custom_PropAnchor(self != null ? ((UnityEngine.Object) self).m_CachedPtr : IntPtr.Zero);
-      return a;
+      return InternalCalls.PInvokeCalls.TextMesh_Get_Custom_PropAnchor(self != null ? ((UnityEngine.Object) self).m_CachedPtr : IntPtr.Zero);
     }
 
     public static int Font_Get_Custom_PropAscent(object self)
     {
-      int a = InternalCalls.PInvokeCalls.Font_Get_Custom_PropAscent(self != null ? ((UnityEngine.Object) self).m_CachedPtr : IntPtr.Zero);
-      return a;
+      return InternalCalls.PInvokeCalls.Font_Get_Custom_PropAscent(self != null ? ((UnityEngine.Object) self).m_CachedPtr : IntPtr.Zero);
     }
 
     public static int Font_Get_Custom_PropLineHeight(object self)
     {
-      int a = InternalCalls.PInvokeCalls.Font_Get_Custom_PropLineHeight(self != null ? ((UnityEngine.Object) self).m_CachedPtr : IntPtr.Zero);
-      return a;
+      return InternalCalls.PInvokeCalls.Font_Get_Custom_PropLineHeight(self != null ? ((UnityEngine.Object) self).m_CachedPtr : IntPtr.Zero);
     }
 
     public static int Font_Get_Custom_PropFontSize(object self)
     {
-      int a = InternalCalls.PInvokeCalls.Font_Get_Custom_PropFontSize(self != null ? ((UnityEngine.Object) self).m_CachedPtr : IntPtr.Zero);
-      return a;
+      return InternalCalls.PInvokeCalls.Font_Get_Custom_PropFontSize(self != null ? ((UnityEngine.Object) self).m_CachedPtr : IntPtr.Zero);
     }
 
     public static int Canvas_Get_Custom_PropRenderMode(object self)
     {
-      int a = InternalCalls.PInvokeCalls.Canvas_Get_Custom_PropRenderMode(self != null ? ((UnityEngine.Object) self).m_CachedPtr : IntPtr.Zero);
-      return a;
+      return InternalCalls.PInvokeCalls.Canvas_Get_Custom_PropRenderMode(self != null ? ((UnityEngine.Object) self).m_CachedPtr : IntPtr.Zero);
     }
 
     public static int Canvas_Get_Custom_PropRenderOrder(object self)
     {
-      int a = InternalCalls.PInvokeCalls.Canvas_Get_Custom_PropRenderOrder(self != null ? ((UnityEngine.Object) self).m_CachedPtr : IntPtr.Zero);
-      return a;
+      return InternalCalls.PInvokeCalls.Canvas_Get_Custom_PropRenderOrder(self != null ? ((UnityEngine.Object) self).m_CachedPtr : IntPtr.Zero);
     }
 
     public static int Canvas_Get_Custom_PropSortingOrder(object self)
     {
-      int a = InternalCalls.PInvokeCalls.Canvas_Get_Custom_PropSortingOrder(self != null ? ((UnityEngine.Object) self).m_CachedPtr : IntPtr.Zero);
-      return a;
+      return InternalCalls.PInvokeCalls.Canvas_Get_Custom_PropSortingOrder(self != null ? ((UnityEngine.Object) self).m_CachedPtr : IntPtr.Zero);
     }
 
     public static int Canvas_Get_Custom_PropSortingLayerID(object self)
     {
-      int a = InternalCalls.PInvokeCalls.Canvas_Get_Custom_PropSortingLayerID(self != null ? ((UnityEngine.Object) self).m_CachedPtr : IntPtr.Zero);
-      return a;
+      return InternalCalls.PInvokeCalls.Canvas_Get_Custom_PropSortingLayerID(self != null ? ((UnityEngine.Object) self).m_CachedPtr : IntPtr.Zero);
     }
 
     public static int Canvas_Get_Custom_PropCachedSortingLayerValue(object self)
     {
-      int a = InternalCalls.PInvokeCalls.Canvas_Get_Custom_PropCachedSortingLayerValue(self != null ? ((UnityEngine.Object) self).m_CachedPtr : IntPtr.Zero);
-      return a;
+      return InternalCalls.PInvokeCalls.Canvas_Get_Custom_PropCachedSortingLayerValue(self != null ? ((UnityEngine.Object) self).m_CachedPtr : IntPtr.Zero);
     }
 
     public static int CanvasRenderer_Get_Custom_PropMaterialCount(object self)
     {
-      int a = InternalCalls.PInvokeCalls.CanvasRenderer_Get_Custom_PropMaterialCount(self != null ? ((UnityEngine.Object) self).m_CachedPtr : IntPtr.Zero);
-      return a;
+      return InternalCalls.PInvokeCalls.CanvasRenderer_Get_Custom_PropMaterialCount(self != null ? ((UnityEngine.Object) self).m_CachedPtr : IntPtr.Zero);
     }
 
     public static int CanvasRenderer_Get_Custom_PropPopMaterialCount(object self)
     {
-      int a = InternalCalls.PInvokeCalls.CanvasRenderer_Get_Custom_PropPopMaterialCount(self != null ? ((UnityEngine.Object) self).m_CachedPtr : IntPtr.Zero);
-      return a;
+      return InternalCalls.PInvokeCalls.CanvasRenderer_Get_Custom_PropPopMaterialCount(self != null ? ((UnityEngine.Object) self).m_CachedPtr : IntPtr.Zero);
     }
 
     public static int CanvasRenderer_Get_Custom_PropRelativeDepth(object self)
     {
-      int a = InternalCalls.PInvokeCalls.CanvasRenderer_Get_Custom_PropRelativeDepth(self != null ? ((UnityEngine.Object) self).m_CachedPtr : IntPtr.Zero);
-      return a;
+      return InternalCalls.PInvokeCalls.CanvasRenderer_Get_Custom_PropRelativeDepth(self != null ? ((UnityEngine.Object) self).m_CachedPtr : IntPtr.Zero);
     }
 
     public static int CanvasRenderer_Get_Custom_PropAbsoluteDepth(object self)
     {
-      int a = InternalCalls.PInvokeCalls.CanvasRenderer_Get_Custom_PropAbsoluteDepth(self != null ? ((UnityEngine.Object) self).m_CachedPtr : IntPtr.Zero);
-      return a;
+      return InternalCalls.PInvokeCalls.CanvasRenderer_Get_Custom_PropAbsoluteDepth(self != null ? ((UnityEngine.Object) self).m_CachedPtr : IntPtr.Zero);
     }
 
     public static void Object_Set_Custom_PropHideFlags(object self, int paramValue)

@@ -8,149 +8,105 @@ namespace UnityEngineProxy
     {
         public static object Application_CUSTOM_RequestUserAuthorization(int mode) 
         {
-            object objHandle = GCHandledObjects.GCHandleToObject(PInvokeCalls.Application_CUSTOM_RequestUserAuthorization(mode));
-            return objHandle;
+            return GCHandledObjects.GCHandleToObject(PInvokeCalls.Application_CUSTOM_RequestUserAuthorization(mode));
         }
 
         public static object GameObject_CUSTOM_CreatePrimitive(int type) 
         {
-            object objHandle = GCHandledObjects.GCHandleToObject(PInvokeCalls.GameObject_CUSTOM_CreatePrimitive(type));
-            return objHandle ;
+            return GCHandledObjects.GCHandleToObject(PInvokeCalls.GameObject_CUSTOM_CreatePrimitive(type));
         }
 
         public static object ParticleCollisionEvent_CUSTOM_InstanceIDToCollider(int instanceID) 
         {
-            object objHandle = GCHandledObjects.GCHandleToObject(PInvokeCalls.ParticleCollisionEvent_CUSTOM_InstanceIDToCollider(instanceID));
-            return objHandle;
+            return GCHandledObjects.GCHandleToObject(PInvokeCalls.ParticleCollisionEvent_CUSTOM_InstanceIDToCollider(instanceID));
         }
 
         public static object ContactPoint_CUSTOM_ColliderFromInstanceId(int instanceID) 
         {
-            object objHandle = GCHandledObjects.GCHandleToObject(PInvokeCalls.ContactPoint_CUSTOM_ColliderFromInstanceId(instanceID));
-            return objHandle;
+            return GCHandledObjects.GCHandleToObject(PInvokeCalls.ContactPoint_CUSTOM_ColliderFromInstanceId(instanceID));
         }
 
         public static object ClothSphereColliderPair_CUSTOM_SphereColliderFromInstanceID(int instanceID) 
         {
-            object objHandle = GCHandledObjects.GCHandleToObject(PInvokeCalls.ClothSphereColliderPair_CUSTOM_SphereColliderFromInstanceID(instanceID));
-            return objHandle;
+            return GCHandledObjects.GCHandleToObject(PInvokeCalls.ClothSphereColliderPair_CUSTOM_SphereColliderFromInstanceID(instanceID));
         }
 
         public static object AnimatorClipInfo_CUSTOM_ClipInstanceToScriptingObject(int instanceID) 
         {
-            object objHandle = GCHandledObjects.GCHandleToObject(PInvokeCalls.AnimatorClipInfo_CUSTOM_ClipInstanceToScriptingObject(instanceID));
-            return objHandle;
+            return GCHandledObjects.GCHandleToObject(PInvokeCalls.AnimatorClipInfo_CUSTOM_ClipInstanceToScriptingObject(instanceID));
         }
 
         public static object GUIUtility_CUSTOM_Internal_GetDefaultSkin(int skinMode)
         {
-            object objHandle = GCHandledObjects.GCHandleToObject(PInvokeCalls.GUIUtility_CUSTOM_Internal_GetDefaultSkin(skinMode));
-            return objHandle;
+            return GCHandledObjects.GCHandleToObject(PInvokeCalls.GUIUtility_CUSTOM_Internal_GetDefaultSkin(skinMode));
 		}
 
         public static object GUIUtility_CUSTOM_Internal_GetBuiltinSkin(int skin)
         {
-            object objHandle = GCHandledObjects.GCHandleToObject(PInvokeCalls.GUIUtility_CUSTOM_Internal_GetBuiltinSkin(skin));
-            return objHandle;
+            return GCHandledObjects.GCHandleToObject(PInvokeCalls.GUIUtility_CUSTOM_Internal_GetBuiltinSkin(skin));
 		}
 
         public static object Object_Get_Custom_PropName(object self) 
         {
-            object paramValue;
-            object paramValueHandle = PInvokeCalls.Object_Get_Custom_PropName((self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero));
-            paramValue = paramValueHandle == null ? "" : (object)paramValueHandle;
-            return paramValue;
+            return PInvokeCalls.Object_Get_Custom_PropName((self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero)) ?? "";
 		}
 
         public static object Object_CUSTOM_ToString(object self) 
         {
-            object paramValue;
-            object paramValueHandle = PInvokeCalls.Object_CUSTOM_ToString((self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero));
-            paramValue = paramValueHandle == null ? "" : (object)paramValueHandle;
-            return paramValue;
+            return PInvokeCalls.Object_CUSTOM_ToString((self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero)) ?? "";
 		}
 
         public static object Renderer_Get_Custom_PropSortingLayerName(object self) 
         {
-            object paramValue;
-            object paramValueHandle = PInvokeCalls.Renderer_Get_Custom_PropSortingLayerName((self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero));
-            paramValue = paramValueHandle == null ? "" : (object)paramValueHandle;
-            return paramValue;
+            return PInvokeCalls.Renderer_Get_Custom_PropSortingLayerName((self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero)) ?? "";
 		}
 
         public static object TextAsset_Get_Custom_PropText(object self) 
         {
-            object paramValue;
-            object paramValueHandle = PInvokeCalls.TextAsset_Get_Custom_PropText((self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero));
-            paramValue = paramValueHandle == null ? "" : (object)paramValueHandle;
-            return paramValue;
+            return PInvokeCalls.TextAsset_Get_Custom_PropText((self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero)) ?? "";
 		}
 
  		public static unsafe object Application_CUSTOM_GetValueForARGV(string name) 
  		{
             fixed (char* namePtr = name)
             {
-                object paramValue;
-                object paramValueHandle = PInvokeCalls.Application_CUSTOM_GetValueForARGV(new IntPtr(namePtr));
-                paramValue = paramValueHandle == null ? "" : (object)paramValueHandle;
-                return paramValue;
+                return PInvokeCalls.Application_CUSTOM_GetValueForARGV(new IntPtr(namePtr)) ?? "";
             }
 		}
 
         public static object GameObject_Get_Custom_PropTag(object self) 
         {
-            object paramValue;
-            object paramValueHandle = PInvokeCalls.GameObject_Get_Custom_PropTag((self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero));
-            paramValue = paramValueHandle == null ? "" : (object)paramValueHandle;
-            return paramValue;
+            return PInvokeCalls.GameObject_Get_Custom_PropTag((self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero)) ?? "";
 		}
 
         public static object WebCamTexture_Get_Custom_PropDeviceName(object self) 
         {
-            object paramValue;
-            object paramValueHandle = PInvokeCalls.WebCamTexture_Get_Custom_PropDeviceName((self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero));
-            paramValue = paramValueHandle == null ? "" : (object)paramValueHandle;
-            return paramValue;
+            return PInvokeCalls.WebCamTexture_Get_Custom_PropDeviceName((self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero)) ?? "";
 		}
 
         public static object Animator_CUSTOM_GetStats(object self) 
         {
-            object paramValue;
-            object paramValueHandle = PInvokeCalls.Animator_CUSTOM_GetStats((self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero));
-            paramValue = paramValueHandle == null ? "" : (object)paramValueHandle;
-            return paramValue;
+            return PInvokeCalls.Animator_CUSTOM_GetStats((self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero)) ?? "";
 		}
 
         public static object GUIText_Get_Custom_PropText(object self) 
         {
-            object paramValue;
-            object paramValueHandle = PInvokeCalls.GUIText_Get_Custom_PropText((self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero));
-            paramValue = paramValueHandle == null ? "" : (object)paramValueHandle;
-            return paramValue;
+            return PInvokeCalls.GUIText_Get_Custom_PropText((self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero)) ?? "";
 		}
 
         public static object TextMesh_Get_Custom_PropText(object self) 
         {
-            object paramValue;
-            object paramValueHandle = PInvokeCalls.TextMesh_Get_Custom_PropText((self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero));
-            paramValue = paramValueHandle == null ? "" : (object)paramValueHandle;
-            return paramValue;
+            return PInvokeCalls.TextMesh_Get_Custom_PropText((self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero)) ?? "";
 		}
 
         public static object Canvas_Get_Custom_PropSortingLayerName(object self) 
         {
-            object paramValue;
-            object paramValueHandle = PInvokeCalls.Canvas_Get_Custom_PropSortingLayerName((self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero));
-            paramValue = paramValueHandle == null ? "" : (object)paramValueHandle;
-            return paramValue;
+            return PInvokeCalls.Canvas_Get_Custom_PropSortingLayerName((self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero)) ?? "";
 		}
 
         public static object NetworkTransport_CUSTOM_GetAssetId(object go) 
         {
-            object paramValue;
-            object paramValueHandle = PInvokeCalls.NetworkTransport_CUSTOM_GetAssetId((go != null ? ((UnityEngine.Object)go).m_CachedPtr : IntPtr.Zero));
-            paramValue = paramValueHandle == null ? "" : (object)paramValueHandle;
-            return paramValue;
+            return PInvokeCalls.NetworkTransport_CUSTOM_GetAssetId((go != null ? ((UnityEngine.Object)go).m_CachedPtr : IntPtr.Zero)) ?? "";
 		}
 
         public static unsafe void Object_Set_Custom_PropName(object self, string paramValue) 
