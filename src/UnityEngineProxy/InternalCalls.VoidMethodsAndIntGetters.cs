@@ -37,81 +37,81 @@ namespace UnityEngineProxy
         }
         public static unsafe void PlayerPrefs_CUSTOM_DeleteKey(string key)
         {
-            fixed (char* local = key)
+            fixed (char* keyPtr = key)
             {
-                PInvokeCalls.PlayerPrefs_CUSTOM_DeleteKey(new IntPtr(local));
+                PInvokeCalls.PlayerPrefs_CUSTOM_DeleteKey(new IntPtr(keyPtr));
             }
         }
 
         public static unsafe void File_CUSTOM_Delete(string path)
         {
-            fixed (char* local = path)
+            fixed (char* pathPtr = path)
             {
-                PInvokeCalls.File_CUSTOM_Delete(new IntPtr(local));
+                PInvokeCalls.File_CUSTOM_Delete(new IntPtr(pathPtr));
             }
         }
 
         public static unsafe void Directory_CUSTOM_CreateDirectory(string path)
         {
-            fixed (char* local = path)
+            fixed (char* pathPtr = path)
             {
-                PInvokeCalls.Directory_CUSTOM_CreateDirectory(new IntPtr(local));
+                PInvokeCalls.Directory_CUSTOM_CreateDirectory(new IntPtr(pathPtr));
             }
         }
 
         public static unsafe void Directory_CUSTOM_Delete(string path)
         {
-            fixed (char* local = path)
+            fixed (char* pathPtr = path)
             {
-                PInvokeCalls.Directory_CUSTOM_Delete(new IntPtr(local));
+                PInvokeCalls.Directory_CUSTOM_Delete(new IntPtr(pathPtr));
             }
         }
 
         public static unsafe void Tile_CUSTOM_StopPeriodicUpdate(string tileId)
         {
-            fixed (char* local = tileId)
+            fixed (char* tileIdPtr = tileId)
             {
-                PInvokeCalls.Tile_CUSTOM_StopPeriodicUpdate(new IntPtr(local));
+                PInvokeCalls.Tile_CUSTOM_StopPeriodicUpdate(new IntPtr(tileIdPtr));
             }
         }
 
         public static unsafe void Tile_CUSTOM_RemoveBadge(string tileId)
         {
-            fixed (char* local = tileId)
+            fixed (char* tileIdPtr = tileId)
             {
-                PInvokeCalls.Tile_CUSTOM_RemoveBadge(new IntPtr(local));
+                PInvokeCalls.Tile_CUSTOM_RemoveBadge(new IntPtr(tileIdPtr));
             }
         }
 
         public static unsafe void Tile_CUSTOM_StopPeriodicBadgeUpdate(string tileId)
         {
-            fixed (char* local = tileId)
+            fixed (char* tileIdPtr = tileId)
             {
-                PInvokeCalls.Tile_CUSTOM_StopPeriodicBadgeUpdate(new IntPtr(local));
+                PInvokeCalls.Tile_CUSTOM_StopPeriodicBadgeUpdate(new IntPtr(tileIdPtr));
             }
         }
 
         public static unsafe void Tile_CUSTOM_DeleteSecondary(string tileId)
         {
-            fixed (char* local = tileId)
+            fixed (char* tileIdPtr = tileId)
             {
-                PInvokeCalls.Tile_CUSTOM_DeleteSecondary(new IntPtr(local));
+                PInvokeCalls.Tile_CUSTOM_DeleteSecondary(new IntPtr(tileIdPtr));
             }
         }
 
         public static unsafe void Launcher_CUSTOM_InternalLaunchFileWithPicker(string fileExtension)
         {
-            fixed (char* local = fileExtension)
+            fixed (char* fileExtensionPtr = fileExtension)
             {
-                PInvokeCalls.Launcher_CUSTOM_InternalLaunchFileWithPicker(new IntPtr(local));
+                PInvokeCalls.Launcher_CUSTOM_InternalLaunchFileWithPicker(new IntPtr(fileExtensionPtr));
             }
         }
 
         public static unsafe void UnityAdsInternal_CUSTOM_SetCampaignDataURL(string url)
         {
-            fixed (char* local = url)
+            fixed (char* urlPtr = url)
             {
-                PInvokeCalls.UnityAdsInternal_CUSTOM_SetCampaignDataURL(new IntPtr(local));
+                PInvokeCalls.UnityAdsInternal_CUSTOM_SetCampaignDataURL(new IntPtr(urlPtr));
             }
         }
 
@@ -241,9 +241,9 @@ namespace UnityEngineProxy
         }
         public static unsafe void Microphone_CUSTOM_End(string deviceName)
         {
-            fixed (char* local = deviceName)
+            fixed (char* deviceNamePtr = deviceName)
             {
-                PInvokeCalls.Microphone_CUSTOM_End(new IntPtr(local));
+                PInvokeCalls.Microphone_CUSTOM_End(new IntPtr(deviceNamePtr));
             }
         }
 
@@ -413,25 +413,25 @@ namespace UnityEngineProxy
         }
         public static unsafe void GUI_CUSTOM_Internal_SetTooltip(string paramValue)
         {
-            fixed (char* local = paramValue)
+            fixed (char* paramValuePtr = paramValue)
             {
-                PInvokeCalls.GUI_CUSTOM_Internal_SetTooltip(new IntPtr(local));
+                PInvokeCalls.GUI_CUSTOM_Internal_SetTooltip(new IntPtr(paramValuePtr));
             }
         }
 
         public static unsafe void GUI_CUSTOM_SetNextControlName(string name)
         {
-            fixed (char* local = name)
+            fixed (char* namePtr = name)
             {
-                PInvokeCalls.GUI_CUSTOM_SetNextControlName(new IntPtr(local));
+                PInvokeCalls.GUI_CUSTOM_SetNextControlName(new IntPtr(namePtr));
             }
         }
 
         public static unsafe void GUI_CUSTOM_FocusControl(string name)
         {
-            fixed (char* local = name)
+            fixed (char* namePtr = name)
             {
-                PInvokeCalls.GUI_CUSTOM_FocusControl(new IntPtr(local));
+                PInvokeCalls.GUI_CUSTOM_FocusControl(new IntPtr(namePtr));
             }
         }
 
@@ -446,9 +446,9 @@ namespace UnityEngineProxy
         }
         public static unsafe void GUIUtility_Set_Custom_PropSystemCopyBuffer(string paramValue)
         {
-            fixed (char* local = paramValue)
+            fixed (char* paramValuePtr = paramValue)
             {
-                PInvokeCalls.GUIUtility_Set_Custom_PropSystemCopyBuffer(new IntPtr(local));
+                PInvokeCalls.GUIUtility_Set_Custom_PropSystemCopyBuffer(new IntPtr(paramValuePtr));
             }
         }
 
@@ -493,17 +493,17 @@ namespace UnityEngineProxy
         }
         public static unsafe void UnityAnalyticsManager_Set_Custom_PropTestEventUrl(string paramValue)
         {
-            fixed (char* local = paramValue)
+            fixed (char* paramValuePtr = paramValue)
             {
-                PInvokeCalls.UnityAnalyticsManager_Set_Custom_PropTestEventUrl(new IntPtr(local));
+                PInvokeCalls.UnityAnalyticsManager_Set_Custom_PropTestEventUrl(new IntPtr(paramValuePtr));
             }
         }
 
         public static unsafe void UnityAnalyticsManager_Set_Custom_PropTestConfigUrl(string paramValue)
         {
-            fixed (char* local = paramValue)
+            fixed (char* paramValuePtr = paramValue)
             {
-                PInvokeCalls.UnityAnalyticsManager_Set_Custom_PropTestConfigUrl(new IntPtr(local));
+                PInvokeCalls.UnityAnalyticsManager_Set_Custom_PropTestConfigUrl(new IntPtr(paramValuePtr));
             }
         }
 
